@@ -1,0 +1,13 @@
+namespace person.admin{using System;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.HtmlControls;
+
+using System.Data.SqlClient;
+using System.Data.OleDb;
+using FreeTextBoxControls;	
+	public class admin_info_bm : person.admin._acommon
+	{
+ 
+	}
+}

@@ -1,0 +1,13 @@
+namespace person.admin{
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.HtmlControls;
+using person;
+using person.admin;
+
+
+public class main : person.admin._acommon
+	{
+
+	}
+}
