@@ -14,25 +14,25 @@ namespace person
 
 		protected void Page_Load(object sender, System.EventArgs e)
 		{
-    if(!IsPostBack)
+    if(!IsPostBack && dplBm.Items.Count==0)
       { 
         System.Data.SqlClient.SqlConnection conn=DB.createConn();
         string str;
-        str="select * from 员工类型";
-        if(Session["bm"]!=null)
+        str="select * from "+uTable;
+        if(Session["bm"+uTable]!=null)
         {
-          str=str+" where 名称=@bm";
+          str=str+" where "+uVauleFiled+"=@bm";
         }
         System.Data.SqlClient.SqlDataAdapter da=new System.Data.SqlClient.SqlDataAdapter(str,conn);
-        if(Session["bm"]!=null)
+        if(Session["bm"+uTable]!=null)
         {
-          da.SelectCommand.Parameters.AddWithValue("@bm",(string)Session["bm"]);
+          da.SelectCommand.Parameters.AddWithValue("@bm",(string)Session["bm"+uTable]);
         }
         System.Data.DataSet ds=new System.Data.DataSet();
-            da.Fill(ds,"员工类型");
+            da.Fill(ds,uTable);
              foreach(DataRow dr in ds.Tables[0].Rows)
              {
-              dplBm.Items.Add(dr["名称"].ToString());
+              dplBm.Items.Add(new ListItem(dr[uTxtFiled].ToString(),dr[uVauleFiled].ToString()));
              }
 
       }
@@ -40,7 +40,7 @@ namespace person
 
                protected void dplBm_TextChanged(object sender, System.EventArgs e)
                     {
-                      Session["bm"]=dplBm.Text;
+                      Session["bm"+uTable]=dplBm.Text;
                     }
 
 	}

@@ -36,7 +36,7 @@ namespace ASP {
             // earlier one.
             if ((global::ASP.admin_info_bm_aspx.@__initialized == false)) {
                 global::ASP.admin_info_bm_aspx.@__stringResource = this.ReadStringResource();
-                global::ASP.admin_info_bm_aspx.@__fileDependencies = global::ASP.admin_info_bm_aspx.GetWrappedFileDependencies(new string[] {
+                global::ASP.admin_info_bm_aspx.@__fileDependencies = this.GetWrappedFileDependencies(new string[] {
                             "~/Admin/Info_Bm.aspx",
                             "~/Admin/Info_Bm.aspx.cs"});
                 global::ASP.admin_info_bm_aspx.@__initialized = true;

@@ -35,7 +35,7 @@ namespace ASP {
             // earlier one.
             if ((global::ASP.admin_info_xy_aspx.@__initialized == false)) {
                 global::ASP.admin_info_xy_aspx.@__stringResource = this.ReadStringResource();
-                global::ASP.admin_info_xy_aspx.@__fileDependencies = global::ASP.admin_info_xy_aspx.GetWrappedFileDependencies(new string[] {
+                global::ASP.admin_info_xy_aspx.@__fileDependencies = this.GetWrappedFileDependencies(new string[] {
                             "~/Admin/Info_xy.aspx",
                             "~/Admin/Info_xy.aspx.cs"});
                 global::ASP.admin_info_xy_aspx.@__initialized = true;

@@ -12,7 +12,7 @@ namespace person
     using System.Data.SqlTypes;
             
     
-    public partial class admin_dP : System.Web.UI.UserControl
+    public partial class dP : System.Web.UI.UserControl
     {
         protected System.Web.UI.WebControls.DropDownList dplCategory;
         protected System.Web.UI.WebControls.DropDownList dplSubcategory;

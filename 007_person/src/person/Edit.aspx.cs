@@ -11,7 +11,7 @@ using System.Web.SessionState;
 
 namespace person
 {
-    public class Reg : System.Web.UI.Page, IRequiresSessionState
+    public class Edit : System.Web.UI.Page, IRequiresSessionState
     {
         protected Label Label1;
         protected Label lblID;

@@ -5,17 +5,15 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using DBComponent;
 
 		
-	public partial class admin_categorysub : person.admin_dP
+	public partial class admin_categorysub : person.dP
 		{
 			
 			protected void dplCategory_TextChanged(object sender, System.EventArgs e)
 			{
-				bool1=false;
-				valuepanel( );
-				this.Session[dp_.Id+"_ID"]=this.dplCategory.SelectedValue;
+				base.dplCategory_TextChanged(sender, e);
+				this.Session[this.ID+"_ID"]=this.dplCategory.SelectedValue;
 			}
 
 			#region Web 窗体设计器生成的代码

@@ -6,7 +6,7 @@ using person;
 using person.admin;
 
 
-public class main : person.admin._acommon
+public partial class main : person.admin._acommon
 	{
 
 	}

@@ -8,7 +8,7 @@ namespace person.admin
     using System.Web.UI.WebControls.WebParts;
     using System.Web.UI.HtmlControls;
 
-    public partial class main : System.Web.UI.Page
+    public partial class main
     {
         protected System.Web.UI.WebControls.Label Label2;
         protected System.Web.UI.WebControls.Label Label1;

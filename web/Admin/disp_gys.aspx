@@ -1,4 +1,4 @@
-<%@ Page language="c#" CodeFile="disp_gys.aspx.cs" AutoEventWireup="false" Inherits="person.admin.disp_gys" %>
+<%@ Page language="c#" AutoEventWireup="true" Inherits="person.admin.disp_gys" %>
 <%@ Register TagPrefix="uc1" TagName="UsrDpl" Src="UsrDpl.ascx" %>
 
 	<HTML>

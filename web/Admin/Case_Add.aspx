@@ -1,4 +1,4 @@
-<%@ Page language="c#" CodeFile="Case_Add.aspx.cs" AutoEventWireup="false" Inherits="person.admin.Case_Add" %>
+<%@ Page language="c#" AutoEventWireup="true" Inherits="person.admin.Case_Add" %>
 <%@ Register TagPrefix="uc1" TagName="CategorySub" Src="CategorySub.ascx" %>
 <%@ Register TagPrefix="FTB" Namespace="FreeTextBoxControls" Assembly="FreeTextBox" %>
 

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="main.aspx.cs" Inherits="person.admin.main" %>
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="person.admin.main" %>
 <HTML>
 	<body>
 		<table>

@@ -1,4 +1,4 @@
-<%@ Page Language="c#" CodeFile="uleft2.aspx.cs" AutoEventWireup="false" Inherits="person.admin.uleft" %>
+<%@ Page Language="c#" AutoEventWireup="false" Inherits="person.admin.uleft" %>
 <%@ Import Namespace="System.Data.SqlClient" %>
 <%@ Import Namespace="System.Data" %>
 <%@ Import Namespace="person" %>

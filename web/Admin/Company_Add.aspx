@@ -1,5 +1,5 @@
 <%@ Register TagPrefix="FTB" Namespace="FreeTextBoxControls" Assembly="FreeTextBox" %>
-<%@ Page Language="c#" CodeFile="Company_Add.aspx.cs" AutoEventWireup="true" Inherits="person.admin.Company_Add" %>
+<%@ Page Language="c#" AutoEventWireup="true" Inherits="person.admin.Company_Add" %>
 <HTML>
 	<HEAD>
 		<title>Company_Add</title>

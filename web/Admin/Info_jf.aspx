@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="Info_jf.aspx.cs" Inherits="person.admin.Info_jf" %>
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="person.admin.Info_jf" %>
 <html>
 <head>
     <title></title>

@@ -1,4 +1,4 @@
-<%@ Page Language="C#"  AutoEventWireup="true" Inherits="person.GetUserInfo_2" CodeBehind="GetUserInfo_2.aspx.cs" %>
+<%@ Page Language="C#"  AutoEventWireup="true" Inherits="person.GetUserInfo_2" %>
 
 <html xmlns="http://www.w3.org/1999/xhtml" >
 <head>

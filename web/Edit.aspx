@@ -1,4 +1,4 @@
-<%@ Page Language="C#"   AutoEventWireup="true" Inherits="person.Reg" CodeBehind="Edit.aspx.cs"  %>
+<%@ Page Language="C#"   AutoEventWireup="true" Inherits="person.Edit"  %>
 <%@ Register Src="~/Admin/UsrDpl.ascx" TagName="UsrDpl" TagPrefix="uc1" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
