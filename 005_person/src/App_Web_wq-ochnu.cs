@@ -65,9 +65,10 @@ namespace person {
                         Session["User"] = null;
                         Response.Write("<script>alert(\'对不起，未审核不能登陆\');</script>");
                         Response.Write("<script>parent.location.href=\'index.aspx\';</script>");
+                        return;
                     }
                     Session["admin"] = false;
-                    Response.Write("<script>parent.location.href=\'admin/manage.aspx\';</script>");
+                    Response.Write("<script>parent.location.href=\'Admin/manage.aspx\';</script>");
                 }
                 else {
                     Session["User"] = null;

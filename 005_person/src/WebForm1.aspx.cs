@@ -15,7 +15,7 @@ namespace person
 
         private void Page_Load(object sender, System.EventArgs e)
         {
-            Response.Redirect("admin/default.aspx");
+            Response.Redirect("Admin/default.aspx");
         }
     }
 }

@@ -20,7 +20,7 @@
 			
 				<TR>
 				  <TD align="center" style="height: 73px">
-                      欢迎话务员<%=Session["User"]%> <br /> <a href="modify_user_info.aspx?username=<%=Session["User"] %>"  target ="mainFrame">修改个人信息</a> </TD>
+                      欢迎话务员<%=Session["User"]%> <br /> <a href="../Edit.aspx?id=<%=Session["User"] %>"  target ="mainFrame">修改个人信息</a> </TD>
 				</TR>
 				<TR>
 					<TD align="center"><a href="admin_exit.aspx" target="mainFrame">退出网站管理</a></TD>

@@ -158,7 +158,7 @@ namespace person
                         sqlComm = new SqlCommand(strSQL, objConn);
                         sqlComm.Parameters.AddWithValue("@UserName", Label1.Text ?? "");
                         sqlComm.ExecuteNonQuery();
-                        Response.Write("<script>alert('审核成功');location.href='admin/View_User.aspx';</script>");
+                        Response.Write("<script>alert('审核成功');location.href='Admin/View_User.aspx';</script>");
         }
     }
 }

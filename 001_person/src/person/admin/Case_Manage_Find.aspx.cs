@@ -9,7 +9,7 @@ namespace person.admin
 	/// <summary>
 	/// Case_Manage_Find 的摘要说明。
 	/// </summary>
-	public class Case_Manage_Find : System.Web.UI.Page
+	public class Case_Manage_Find : System.Web.UI.Page , System.Web.SessionState.IRequiresSessionState
 	{   
  
 		/// <summary>

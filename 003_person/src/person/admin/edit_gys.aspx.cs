@@ -159,8 +159,7 @@ namespace person.admin
             }
             else
             {
-                // Id search reads from the Case table, not Case子类, filtered by the same category.
-                pr = "select * from Case where id =@keyword and  所属大类=@kind";
+                pr = "select * from Case子类 where id =@keyword and  所属大类=@kind";
 
             }
             SqlDataAdapter myDataAdapter = new SqlDataAdapter(pr, objConn);

@@ -12,7 +12,7 @@ namespace person.admin
 	/// <summary>
 	/// Info_Bm 的摘要说明。
 	/// </summary>
-	public partial class Info_Bm : System.Web.UI.Page
+	public partial class Info_Bm : System.Web.UI.Page , System.Web.SessionState.IRequiresSessionState
 	{
 		public string tblName="员工类型";
 	

@@ -10,7 +10,7 @@ namespace person.admin
     using System.Web.UI.HtmlControls;
     using System.Data.SqlClient;
 
-    public partial class Info_xy : System.Web.UI.Page
+    public partial class Info_xy : System.Web.UI.Page , System.Web.SessionState.IRequiresSessionState
     {
         protected System.Web.UI.WebControls.DataGrid DataGrid1;
         protected System.Web.UI.WebControls.Label lbl_noResult;

@@ -1,0 +1,1 @@
+<%@ Control Language="C#" Inherits="ASP.admin_usrdpl_ascx" ClassName="UsrDpl" %>
