@@ -22,7 +22,8 @@ namespace ASP {
             this.dplCategory = @__ctrl;
             @__ctrl.ID = "dplCategory";
             @__ctrl.AutoPostBack = true;
-            @__ctrl.TextChanged += new System.EventHandler(this.dplCategory_TextChanged);
+            // Mono's DropDownList raises SelectedIndexChanged for a changed choice, not TextChanged.
+            @__ctrl.SelectedIndexChanged += new System.EventHandler(this.dplCategory_TextChanged);
             return @__ctrl;
         }
         

@@ -21,7 +21,8 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.DropDownList();
             this.dplBm = @__ctrl;
             @__ctrl.ID = "dplBm";
-            @__ctrl.TextChanged += new System.EventHandler(this.dplBm_TextChanged);
+            // Mono's DropDownList raises SelectedIndexChanged for a changed choice, not TextChanged.
+            @__ctrl.SelectedIndexChanged += new System.EventHandler(this.dplBm_TextChanged);
             return @__ctrl;
         }
         
