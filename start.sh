@@ -17,17 +17,18 @@ RUN=${RUN_DIR:-/tmp/person-site}
 stop() {
     for f in "$RUN"/*.pid; do
         [ -e "$f" ] || continue
-        kill "$(cat "$f")" 2>/dev/null || true
+        pid=$(cat "$f")
+        kill "$pid" 2>/dev/null || true
+        for _ in $(seq 1 50); do kill -0 "$pid" 2>/dev/null || break; sleep 0.1; done
         rm -f "$f"
     done
 }
 if [ "${1:-}" = stop ]; then stop; exit 0; fi
 
 need=()
-command -v mono >/dev/null || need+=(mono-devel)
-command -v fastcgi-mono-server4 >/dev/null || need+=(mono-fastcgi-server4)
-command -v nginx >/dev/null || need+=(nginx-light)
-[ -e /usr/lib/libgdiplus.so ] || [ -e /usr/lib/libgdiplus.so.0 ] || ls /usr/lib/*/libgdiplus.so.0 >/dev/null 2>&1 || need+=(libgdiplus)
+for p in mono-devel mono-fastcgi-server4 nginx-light libgdiplus curl; do
+    dpkg -s "$p" >/dev/null 2>&1 || need+=("$p")
+done
 if [ ${#need[@]} -gt 0 ]; then
     apt-get update -qq
     DEBIAN_FRONTEND=noninteractive apt-get install -y -qq --no-install-recommends "${need[@]}" >/dev/null
