@@ -358,6 +358,9 @@ public class JobTests
         b.Post("btnew", ("tbtitle", name), ("dplKind", category));
         Assert.Contains("新增成功", b.Html);
         string id = site.Sql("select id from Case子类 where Case子类名称=@n and 所属大类=@c", ("@n", name), ("@c", category)).ToString();
+        b.Get("Admin/add_gys.aspx");
+        b.Post("btnew", ("tbtitle", ""), ("dplKind", category));
+        Assert.Matches("<span id=\"RequiredFieldValidator1\"[^>]*>\\*</span>", b.Html);
 
         b.Get("Admin/edit_Gys.aspx");
         b.Post("Button1", ("TextBox1", name), ("dplKind", category));
