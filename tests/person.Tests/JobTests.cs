@@ -17,6 +17,7 @@ public class JobTests
     {
         var b = new Browser();
         b.Get("Reg.aspx");
+        Assert.Equal("text/html; charset=utf-8", b.Response.Content.Headers.ContentType.ToString());
         Assert.Equal(new[] { "工程师", "话务员", "普通员工" }, b.Options("dplBm").Take(3));
         string name = U("注册");
         b.Post("Button1", ("txtUserName", name), ("txtPsw", "p"), ("txtPsw1", "p"), ("dplBm", "话务员"), ("TextBox1", "110"));
