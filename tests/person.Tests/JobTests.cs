@@ -196,6 +196,7 @@ public class JobTests
         Service(gone, 1, 1);
         var admin = site.Admin();
         admin.Get("Admin/edit_tzs.aspx");
+        Assert.Contains("打印机维修", admin.Html);
         Assert.Contains(keep, admin.Html);
         Assert.Contains("return confirm(", admin.Html);
         admin.Raise(admin.Target(gone));
@@ -249,6 +250,7 @@ public class JobTests
         Assert.Contains("src=\"uleft2.aspx\"", operatorUser.Html);
         operatorUser.Get("Admin/uleft2.aspx");
         Assert.Contains("欢迎话务员" + name, operatorUser.Html);
+        Assert.Contains("href=\"Case_Manage_Find.aspx\"", operatorUser.Html);
     }
 
     [Fact]
@@ -567,6 +569,10 @@ public class JobTests
         site.Sql("insert into news(kind,isState) values (2,0)");
         string other = site.Sql("select max(id) from news").ToString();
         var b = site.Admin();
+        b.Get("Admin/uleft.aspx");
+        Assert.Contains("href=\"editnews.aspx\"", b.Html);
+        b.Get("Admin/editnews.aspx");
+        Assert.Contains($"<a href=\"dispnew.aspx?id={purchase}\">", b.Html);
         b.Get("Admin/dispnew.aspx?id=" + purchase);
         Assert.EndsWith("add_tzs.aspx?action=edit&id=" + purchase, b.Location);
         b.Get("Admin/dispnew.aspx?id=" + other);
@@ -583,6 +589,25 @@ public class JobTests
         Assert.Single(b.Options("dpName"), o => o.EndsWith("-" + name));
         b.Get("GetUserInfo_2.aspx");
         Assert.Contains("工程师", b.Options("dpCity"));
+    }
+
+    [Fact]
+    public void Job23_RejectDocument()
+    {
+        // A purchase and its news row share one id: add_tzs reads the purchase, UnApply fails the news row.
+        string id = (Count("select max(id) from (select id from tblDeail union select id from news union select 0)") + 1).ToString();
+        string name = U("拒");
+        site.Sql("insert into tblDeail(id,SubjectID,UserID,Count) values (@id,1,@u,1)", ("@id", id), ("@u", site.User(name, "话务员")));
+        site.Sql("insert into news(id,kind,isState) values (@id,1,0)", ("@id", id));
+        var b = site.LogIn(name);
+        b.Get("Admin/add_tzs.aspx?id=" + id);
+        Assert.DoesNotContain("UnApply1$TextBox1", b.Html);
+        b.Post("UnApply1$Button1");
+        Assert.Contains("UnApply1$TextBox1", b.Html);
+        b.Post("UnApply1$Button1", ("UnApply1$TextBox1", "价格不对"));
+        Assert.Contains("alert('意见提交成功,文书状态 为失败');location.href='editnews.aspx'", b.Html);
+        Assert.Equal(1L, Count("select count(*) from tblLeaveWord where isId=@id and isNote='价格不对' and isUser=@u", ("@id", id), ("@u", name)));
+        Assert.Equal(-1L, Count("select isState from news where id=@id", ("@id", id)));
     }
 
     [Fact]

@@ -23,6 +23,15 @@
                       欢迎话务员<%=Session["User"]%> <br /> <a href="../Edit.aspx?id=<%=Session["User"] %>"  target ="mainFrame">修改个人信息</a> </TD>
 				</TR>
 				<TR>
+					<TD align="center"><a href="Case_Manage.aspx" target="mainFrame">Case管理</a></TD>
+				</TR>
+				<TR>
+					<TD align="center"><a href="Case_Manage_Find.aspx" target="mainFrame">Case查询</a></TD>
+				</TR>
+				<TR>
+					<TD align="center"><a href="View_User.aspx" target="mainFrame">用户管理</a></TD>
+				</TR>
+				<TR>
 					<TD align="center"><a href="admin_exit.aspx" target="mainFrame">退出网站管理</a></TD>
 				</TR>
 			</TABLE>
