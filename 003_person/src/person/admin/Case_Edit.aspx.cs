@@ -55,14 +55,14 @@ namespace person.admin
 				// LID keeps the case id across postbacks; Button1_Click reads the id from here,
 				// not from the query string.
 				LID.Text=newid;
-				System.Data.SqlClient.SqlConnection cnn=DB.createConn ();
+				using System.Data.SqlClient.SqlConnection cnn=DB.createConn ();
 				cnn.Open();
 				System.Data.SqlClient.SqlDataAdapter thisCmd=new System.Data.SqlClient.SqlDataAdapter ("select * from viwCase where id=@id",cnn);
 				thisCmd.SelectCommand.Parameters.AddWithValue("@id",newid);
 				DataSet myDataSet = new DataSet();
 				thisCmd.Fill(myDataSet, "viwCase");
-				// Rows[0] throws when no case has this id; the connection stays open in that case
-				// because Close is skipped.
+				// Rows[0] throws when no case has this id; the connection is still closed, as the
+				// using declaration disposes it on the way out.
 				dr=myDataSet.Tables["viwCase"].Rows[0];
 				// Options are added in descending idesc order, so the first state in that order
 				// becomes the default selection.

@@ -86,7 +86,11 @@ namespace person.admin
 		private void dgnew_PageIndexChanged(object source, DataGridPageChangedEventArgs e)
 		{/*定义DataGridPageChangedEventArgs事件处理函数*/
 			dgnew.CurrentPageIndex = e.NewPageIndex;//设置分页
-			datanew();//重新调用绑定显示方法
+			// After a search the other pages are pages of its results.
+			if(ViewState["find"]!=null)
+				datanew1();
+			else
+				datanew();//重新调用绑定显示方法
 		}
 
 		private void dgnew_ItemDataBound(object sender, DataGridItemEventArgs e)
@@ -107,7 +111,7 @@ namespace person.admin
 			// ItemIndex is the row's position on the current page, matching its index in DataKeys.
 			link_key=dgnew.DataKeys[e.Item.ItemIndex].ToString();/*取得DataGrid表格ItemIndex的link_key字段*/
 
-			SqlConnection myConnection =DB.createConn(); 
+			using SqlConnection myConnection =DB.createConn(); 
 			SqlCommand myCommand=new SqlCommand("delete from tblCompany where id=@id",myConnection);
 			myCommand.Parameters.AddWithValue("@id",link_key);
 			myConnection.Open();
@@ -132,6 +136,8 @@ namespace person.admin
 
 		protected void Button1_Click(object sender, System.EventArgs e)
 		{
+			ViewState["find"]=true;
+			dgnew.CurrentPageIndex=0;
 			datanew1();
 		}
 		private void datanew1()
@@ -165,6 +171,7 @@ namespace person.admin
 
 		protected void Button2_Click(object sender, System.EventArgs e)
 		{
+			ViewState["find"]=null;
 			datanew();
 		}
 

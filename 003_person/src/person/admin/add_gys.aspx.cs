@@ -31,11 +31,13 @@ namespace person.admin
             SqlDataAdapter myDataAdapter = new SqlDataAdapter(pr, objConn);
             DataSet objDataSet = new DataSet();
             myDataAdapter.Fill(objDataSet, "Case类型");
-            // Runs on every request, postbacks included, so each postback appends the category
-            // names again and the list grows duplicates.
-            foreach (DataRow row in objDataSet.Tables[0].Rows)
+            // On a postback the list comes back from view state.
+            if (!IsPostBack)
             {
-                dplKind.Items.Add(row["名称"].ToString());
+                foreach (DataRow row in objDataSet.Tables[0].Rows)
+                {
+                    dplKind.Items.Add(row["名称"].ToString());
+                }
             }
             Label1.Text = "发布 Case子类";
             lTitle.Text = "Case子类名称";
@@ -73,7 +75,7 @@ namespace person.admin
 
         private void addnew()
         {
-            SqlConnection objConn = DB.createConn(); //连接数据库
+            using SqlConnection objConn = DB.createConn(); //连接数据库
             objConn.Open();//打开连接
             // The category is stored by name taken from the drop-down text, not by an id.
             String insertStr = "Insert into Case子类(所属大类,Case子类名称) values (@kind,@title)";//写插入语句 

@@ -20,7 +20,7 @@ namespace person.admin
 			if(!IsPostBack)
 			{
 				newid=Request.Params["id"];
-				System.Data.SqlClient.SqlConnection cnn=DB.createConn ();
+				using System.Data.SqlClient.SqlConnection cnn=DB.createConn ();
 				cnn.Open();
 				System.Data.SqlClient.SqlDataAdapter thisCmd=new System.Data.SqlClient.SqlDataAdapter ("select * from news where id=@id",cnn);
 				thisCmd.SelectCommand.Parameters.AddWithValue("@id",newid);

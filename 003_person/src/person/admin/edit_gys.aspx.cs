@@ -88,13 +88,15 @@ namespace person.admin
         #endregion			
 
         /// <summary>
-        /// Paging rebinds the full Case子类 list, so paging after a search leaves the search results
-        /// behind.
+        /// Paging rebinds the full Case子类 list, or after a search the search results.
         /// </summary>
         private void dgnew_PageIndexChanged(object source, DataGridPageChangedEventArgs e)
         {/*定义DataGridPageChangedEventArgs事件处理函数*/
             dgnew.CurrentPageIndex = e.NewPageIndex;//设置分页
-            datanew();//重新调用绑定显示方法
+            if (ViewState["find"] != null)
+                datanew1();
+            else
+                datanew();//重新调用绑定显示方法
         }
 
         private void dgnew_ItemDataBound(object sender, DataGridItemEventArgs e)
@@ -116,7 +118,7 @@ namespace person.admin
             // DataKeys.
             link_key = dgnew.DataKeys[e.Item.ItemIndex].ToString();/*取得DataGrid表格ItemIndex的link_key字段*/
 
-            SqlConnection myConnection = DB.createConn();
+            using SqlConnection myConnection = DB.createConn();
             SqlCommand myCommand = new SqlCommand("delete from  Case子类 where id=@id", myConnection);
             myCommand.Parameters.AddWithValue("@id", link_key);
             myConnection.Open();
@@ -142,6 +144,8 @@ namespace person.admin
 
         protected void Button1_Click(object sender, System.EventArgs e)
         {
+            ViewState["find"] = true;
+            dgnew.CurrentPageIndex = 0;
             datanew1();
         }
         private void datanew1()
@@ -176,6 +180,7 @@ namespace person.admin
 
         protected void Button2_Click(object sender, System.EventArgs e)
         {
+            ViewState["find"] = null;
             datanew();
         }
 

@@ -18,8 +18,7 @@ namespace person.admin
         protected System.Web.UI.HtmlControls.HtmlForm Form1;
 
         /// <summary>
-        /// The same code goes into both the session and a cookie named ImageV, so whichever one is
-        /// checked later sees the same value.
+        /// The code is kept in the session only; the client gets nothing but the image.
         /// </summary>
         protected void Page_Load(object sender, System.EventArgs e)
         {
@@ -28,8 +27,6 @@ namespace person.admin
             VNum = RndNum(3);
 
             Session["check"] = VNum;
-            HttpCookie MyCookie = new HttpCookie("ImageV", VNum);
-            Response.Cookies.Add(MyCookie);
 
             ValidateCode(VNum);
         }
@@ -46,9 +43,9 @@ namespace person.admin
             Gph = Graphics.FromImage(Bmp);//returns the center for painting
             Gph.Clear(Color.White);//appoint the backgroup color
 
-            Font ft = new Font("Arial Black", 10);//the style for string
+            using Font ft = new Font("Arial Black", 10);//the style for string
 
-            SolidBrush Sb = new SolidBrush(Color.Black);
+            using SolidBrush Sb = new SolidBrush(Color.Black);
             Gph.DrawString(VNum, ft, Sb, 3, 3);
 
             // save stream in ms
@@ -79,8 +76,8 @@ namespace person.admin
             {
                 for (int i = 1; i < VcodeNum + 1; i++)
                 {
-                    // max is 35, so indices fall in 0 to 34 and the last symbol, z, never appears.
-                    int t = NextIndex(rng, 35);
+                    // max is 36, so indices fall in 0 to 35 and every symbol, z included, can appear.
+                    int t = NextIndex(rng, 36);
                     // Two equal characters in a row throw the whole code away and start over, so
                     // no code ever contains an adjacent repeat.
                     if (temp != -1 && temp == t)
@@ -100,7 +97,7 @@ namespace person.admin
         {
             byte[] buffer = new byte[4];
             // Values at or above limit are drawn again so each remainder appears equally often;
-            // for 35, limit is 4294967295 minus 5, which is 4294967290.
+            // for 36, limit is 4294967295 minus 3, which is 4294967292.
             uint limit = uint.MaxValue - (uint.MaxValue % (uint)max);
             uint value;
             do
