@@ -31,7 +31,13 @@ namespace person
         //建 立 按 钮 click 事 件 
         protected void Button1_Click(object sender, EventArgs e)
         {
-            SqlConnection objConn = DB.createConn();
+            // Only an admin, or the user himself, saves a user's record.
+            if (Session["admin"] + "" != "True" && Session["User"] + "" != Label1.Text)
+            {
+                Response.Write("<script>alert('权限不足')</script>");
+                return;
+            }
+            using SqlConnection objConn = DB.createConn();
 
             objConn.Open();
             SqlCommand sqlComm;
@@ -97,10 +103,16 @@ namespace person
             {
                 //取 得 传 来 的 參數
                 newid = Request.Params["id"];
+                // Only an admin, or the user himself, opens a user's record.
+                if (Session["admin"] + "" != "True" && Session["User"] + "" != newid)
+                {
+                    Response.Write("<script>alert('权限不足')</script>");
+                    Response.End();
+                }
                 Label1.Text = newid;
 
                 // 实 例 化 数 据 库 的 类  (添 加 using system.Data.SqlClient)
-                SqlConnection objConn = DB.createConn();
+                using SqlConnection objConn = DB.createConn();
 
                 objConn.Open();
                 //查 询 相关 用 户 的 记 录
@@ -149,7 +161,13 @@ namespace person
 
         protected void Button2_Click(object sender, EventArgs e)
         {
-                     SqlConnection objConn = DB.createConn();
+                     // Only an admin approves a user.
+                     if (Session["admin"] + "" != "True")
+                     {
+                         Response.Write("<script>alert('权限不足')</script>");
+                         return;
+                     }
+                     using SqlConnection objConn = DB.createConn();
                      objConn.Open();
                   
                         SqlCommand sqlComm;
