@@ -19,7 +19,7 @@ namespace person.admin
                     Button1.Visible = false;
                 }
                 LID.Text = newid;
-                SqlConnection conn = DB.createConn();
+                using SqlConnection conn = DB.createConn();
                 conn.Open();
                 SqlDataAdapter companyAdapter = new SqlDataAdapter("select * from tblCompany where id=@id", conn);
                 companyAdapter.SelectCommand.Parameters.AddWithValue("@id", (object)newid ?? DBNull.Value);
@@ -69,7 +69,7 @@ namespace person.admin
             string address = t3.Text.Trim();
             string phone = t4.Text.Trim();
             string intro = Freetextbox1.Text.Trim();
-            SqlConnection conn = DB.createConn();
+            using SqlConnection conn = DB.createConn();
             SqlCommand cmd = new SqlCommand("Update tblCompany set 名称=@title,类型=@kind,邮编=@zip,地址=@address,电话=@phone,简介=@intro where id=@id", conn);
             cmd.Parameters.AddWithValue("@title", title);
             cmd.Parameters.AddWithValue("@kind", kind);

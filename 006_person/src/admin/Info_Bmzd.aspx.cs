@@ -68,10 +68,10 @@ namespace person.admin
                     new SqlParameter("@sName", txtTitle.Text.Trim()),
                     new SqlParameter("@iDesc", txtRate.Text.Trim()),
                     new SqlParameter("@id", EditButton.ToolTip));
+                AddButton.Visible = true;
+                EditButton.Visible = false;
             }
             BindGrid();
-            AddButton.Visible = true;
-            EditButton.Visible = false;
         }
 
         protected void AddButton_Click(object sender, EventArgs e)
@@ -100,7 +100,7 @@ namespace person.admin
 
         private void ExeSql(string str1, params SqlParameter[] parameters)
         {
-            SqlConnection conn = DB.createConn();
+            using SqlConnection conn = DB.createConn();
             conn.Open();
             SqlCommand cmd = new SqlCommand(str1, conn);
             cmd.Parameters.AddRange(parameters);
@@ -112,7 +112,7 @@ namespace person.admin
         private string getFieldVaule(string strField)
         {
             string sql = "select * from " + TableSql() + " where id=@id";
-            SqlConnection conn = DB.createConn();
+            using SqlConnection conn = DB.createConn();
             conn.Open();
             DataRow row;
             SqlDataAdapter adapter = new SqlDataAdapter(sql, conn);

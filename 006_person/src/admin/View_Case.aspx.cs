@@ -52,7 +52,13 @@ namespace person.admin
         private void dgnew_PageIndexChanged(object source, DataGridPageChangedEventArgs e)
         {
             dgnew.CurrentPageIndex = e.NewPageIndex;
-            datanew();
+            // After a search the other pages are pages of its results.
+            if (ViewState["find"] + "" == "1")
+                datanew1();
+            else if (ViewState["find"] + "" == "3")
+                Button3_Click(dgnew, e);
+            else
+                datanew();
         }
 
         private void dgnew_ItemDataBound(object sender, DataGridItemEventArgs e)
@@ -66,6 +72,8 @@ namespace person.admin
 
         protected void Button1_Click(object sender, EventArgs e)
         {
+            ViewState["find"] = "1";
+            dgnew.CurrentPageIndex = 0;
             datanew1();
         }
 
@@ -98,6 +106,7 @@ namespace person.admin
 
         protected void Button2_Click(object sender, EventArgs e)
         {
+            ViewState["find"] = null;
             datanew();
         }
 
@@ -107,6 +116,10 @@ namespace person.admin
 
         protected void Button3_Click(object sender, EventArgs e)
         {
+            // A click starts a new search on its first page; paging comes here from the grid.
+            ViewState["find"] = "3";
+            if (sender == Button3)
+                dgnew.CurrentPageIndex = 0;
             SqlConnection conn = DB.createConn();
             string sql;
             string keyword;

@@ -47,7 +47,7 @@ namespace person.admin
         private void ImageButton1_Click(object sender, System.Web.UI.ImageClickEventArgs e)
         {
             string tttt = md5(tpass.Text.Trim(), 16);
-            SqlConnection conn=DB.createConn();
+            using SqlConnection conn=DB.createConn();
             conn.Open();
             SqlCommand cmd= new SqlCommand("select count(*) from admin where username=@username and userpass=@userpass",conn);
 			cmd.Parameters.Add(new SqlParameter("@username", SqlDbType.VarChar, 20));

@@ -60,7 +60,7 @@ namespace person.admin
         private void dgnew_DeleteCommand(object source, DataGridCommandEventArgs e)
         {
             string id = dgnew.DataKeys[e.Item.ItemIndex].ToString();
-            SqlConnection conn = DB.createConn();
+            using SqlConnection conn = DB.createConn();
             SqlCommand cmd = new SqlCommand("delete from 服务 where id=@id", conn);
             cmd.Parameters.AddWithValue("@id", id);
             conn.Open();
