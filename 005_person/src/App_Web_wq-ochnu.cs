@@ -40,7 +40,7 @@ namespace person {
         
         protected void Button1_Click(object sender, EventArgs e) {
             string psw = tpass.Text.Trim();
-            System.Data.SqlClient.SqlConnection conn = DB.createConn();
+            using System.Data.SqlClient.SqlConnection conn = DB.createConn();
             conn.Open();
             System.Data.SqlClient.SqlCommand comm = new System.Data.SqlClient.SqlCommand("select count(*) from tbluser where username=@username and psw=@userpass", conn);
             comm.Parameters.Add(new System.Data.SqlClient.SqlParameter("@username", System.Data.SqlDbType.VarChar, 20));
@@ -63,6 +63,9 @@ namespace person {
                     Session["yg"] = dr["员工类型"].ToString();
                     if ((dr["isApply"].ToString() != "1")) {
                         Session["User"] = null;
+                        Session["userid"] = null;
+                        Session["kind"] = null;
+                        Session["yg"] = null;
                         Response.Write("<script>alert(\'对不起，未审核不能登陆\');</script>");
                         Response.Write("<script>parent.location.href=\'index.aspx\';</script>");
                         return;
@@ -134,7 +137,7 @@ namespace person {
         }
         
         protected void Button1_Click(object sender, EventArgs e) {
-            System.Data.SqlClient.SqlConnection conn = DB.createConn();
+            using System.Data.SqlClient.SqlConnection conn = DB.createConn();
             conn.Open();
             if (txtUserName.Text.ToString().Length == 0) {
                 Response.Write("<script>alert(\'用户名称未填写\')</script>");
@@ -186,6 +189,10 @@ namespace person {
             kind = Request.Params["kind"];
             if (kind == null) {
                 kind = "0";
+            }
+            // On a postback the lists come back from view state.
+            if (IsPostBack) {
+                return;
             }
             string strSel;
             System.Data.SqlClient.SqlConnection conn = DB.createConn();

@@ -26,7 +26,7 @@ namespace person.admin
 
             if (!this.IsPostBack)
             {
-                SqlConnection conn = DB.createConn();
+                using SqlConnection conn = DB.createConn();
                 conn.Open();
                 string strSQL1;
                 if (Request.Params["id"] != null)
@@ -75,8 +75,7 @@ namespace person.admin
         {
 
             string UserJf = null;
-            SqlConnection DBConn;
-            DBConn = DB.createConn();
+            using SqlConnection DBConn = DB.createConn();
             DBConn.Open();
             SqlCommand cmd1 = new SqlCommand("select 职务 from tbluser  where  username=@username", DBConn);
             cmd1.Parameters.AddWithValue("@username", UserID ?? "");
