@@ -140,7 +140,7 @@ namespace person.admin
     
 {
     
-    SqlConnection   myConn   =DB.createConn();
+    using SqlConnection   myConn   =DB.createConn();
 
     myConn.Open();
         // Without a logged-in user in session the case is recorded with current user "0".

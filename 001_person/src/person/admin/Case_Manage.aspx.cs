@@ -135,7 +135,13 @@ namespace person.admin
 		private void dgnew_PageIndexChanged(object source, System.Web.UI.WebControls.DataGridPageChangedEventArgs e)
 		{
 			dgnew.CurrentPageIndex = e.NewPageIndex;
-			datanew();
+			// After a search by company or subcategory the other pages are pages of its results.
+			if (ViewState["find"] + "" == "1")
+				datanew1();
+			else if (ViewState["find"] + "" == "2")
+				Button2_Click(dgnew, e);
+			else
+				datanew();
 		}//通用的分页函数处理
 
 		/// <summary>
@@ -168,10 +174,9 @@ namespace person.admin
                 return;
             }
 
-            SqlConnection myConn = DB.createConn();
+            using SqlConnection myConn = DB.createConn();
             SqlCommand myDeleteCommand = new SqlCommand("delete from tblCase where id=@id", myConn);
             myDeleteCommand.Parameters.AddWithValue("@id", deletedid);
-            // The connection opened here is not closed in this method.
             myConn.Open();
             myDeleteCommand.ExecuteNonQuery();
 			
@@ -195,6 +200,8 @@ namespace person.admin
 
 		protected void Button1_Click(object sender, System.EventArgs e)
 		{
+            ViewState["find"] = "1";
+            dgnew.CurrentPageIndex = 0;
             datanew1();
 
 		}
@@ -256,7 +263,10 @@ namespace person.admin
 		/// </summary>
 		protected void Button2_Click(object sender, System.EventArgs e)
 		{
-
+            // A click starts a new search on its first page; paging comes here from the grid.
+            ViewState["find"] = "2";
+            if (sender == Button7)
+                dgnew.CurrentPageIndex = 0;
 
             SqlConnection myConn = DB.createConn();
 
@@ -313,6 +323,7 @@ namespace person.admin
 		/// </summary>
 		protected void Button6_Click(object sender, System.EventArgs e)
 		{
+			ViewState["find"] = null;
 			try
 			{	
 				datanew();

@@ -115,13 +115,18 @@ namespace person.admin
 		#endregion
 
 		/// <summary>
-		/// The grid is re-queried with the unfiltered datanew, so turning to another page drops any
-		/// status or keyword filter applied before.
+		/// The grid is re-queried with the status or keyword search that filled it last, or with
+		/// the unfiltered datanew.
 		/// </summary>
 		private void dgnew_PageIndexChanged(object source, System.Web.UI.WebControls.DataGridPageChangedEventArgs e)
 		{
 			dgnew.CurrentPageIndex = e.NewPageIndex;
-			datanew();
+			if (ViewState["find"] + "" == "1")
+				datanew1();
+			else if (ViewState["find"] + "" == "2")
+				Button1_Click1(dgnew, e);
+			else
+				datanew();
 		}//通用的分页函数处理
 
 	
@@ -133,6 +138,8 @@ namespace person.admin
 			// InvalidCastException.
 			Label1.Text="指定 "+ ((person.admin_dP)UsrDpl1).Text;
 			Label1.ToolTip= ((person.admin_dP)UsrDpl1).Text;
+            ViewState["find"] = "1";
+            dgnew.CurrentPageIndex = 0;
             datanew1();
 		
 		}
@@ -194,6 +201,7 @@ namespace person.admin
 				// sets.
 				Label1.Text="未指定类别";
 				Label1.ToolTip="%";
+				ViewState["find"] = null;
 				datanew();
 			}
 			catch
@@ -213,7 +221,10 @@ namespace person.admin
         /// </summary>
         protected void Button1_Click1(object sender, System.EventArgs e)
         {
-
+            // A click starts a new search on its first page; paging comes here from the grid.
+            ViewState["find"] = "2";
+            if (sender == Button1)
+                dgnew.CurrentPageIndex = 0;
             SqlConnection myConn = DB.createConn();
             String strSQL = "select * from viwCase where     status like @Status";
             strSQL = strSQL + " and caselog like '%' + @Keyword + '%'";

@@ -21,7 +21,7 @@ namespace person.admin
         {
             if (!this.IsPostBack)
             {
-              SqlConnection myConn = DB.createConn();
+              using SqlConnection myConn = DB.createConn();
                  // The id is kept in session so the save and return handlers act on the same
                  // purchase after postback, whatever the query string then holds.
                  newid = Request.Params["id"];
@@ -118,13 +118,13 @@ namespace person.admin
     /// <summary>
     /// Saves the purchase. A new purchase is inserted, its count is taken from stock and a bonus of
     /// count × price × company rate is added to the customer. An edit applies only the difference
-    /// from the stored count.
+    /// from the stored count, or, when it changes the service, moves the whole count.
     /// </summary>
     private   void   addnew()
     
 {
     
-    SqlConnection   myConn   =DB.createConn();
+    using SqlConnection   myConn   =DB.createConn();
 
     myConn.Open();
 
@@ -137,9 +137,17 @@ namespace person.admin
         string[] s2=this.DP1.Text.Split('-');
 
         subjid=s2[0];
-        // Stock is checked against the full entered count, even when editing, where only the
-        // difference leaves stock.
-        if(!CheckCount(subjid,this.txtFen.Text))
+        // Stock is checked against what leaves it: the entered count, or when an edit keeps the
+        // service, the difference from the stored count.
+        string need=this.txtFen.Text;
+        string oldsubj=null;
+        if(btnew.Text=="修改")
+        {
+            oldsubj=this.GetSql("select SubjectID from tblDeail where id=@id","tblDeail","SubjectID", new SqlParameter("@id", Session["newid"]));
+            if(oldsubj==subjid)
+                need=Convert.ToString(Convert.ToInt16(need)-Convert.ToInt16(this.GetSql("select Count from tblDeail where id=@id","tblDeail","Count", new SqlParameter("@id", Session["newid"]))));
+        }
+        if(!CheckCount(subjid,need))
         {
             // Response.End stops the request here, so nothing below runs once the check fails and
             // its alert has been written.
@@ -171,6 +179,16 @@ namespace person.admin
             newsqlstr=   "Update tblDeail set SubjectID=@SubjectID,UserID=@UserID,Count=@Count where id=@id";
                   // The old count must be read before the update below overwrites it.
                   v1=this.GetSql("select Count from tblDeail    where id=@id","tblDeail","Count", new SqlParameter("@id", Session["newid"]));
+                  if(oldsubj!=subjid)
+                  {
+                      // Another service: the old one takes its units back with their bonus, and the
+                      // new one is charged the whole count below.
+                      string oldds=this.GetSql("select 价格 from 服务 where id=@id","服务","价格", new SqlParameter("@id", oldsubj));
+                      string oldjfz=this.GetSql("select 所属公司 from tbluser  where userid=@userid","tbluser","所属公司", new SqlParameter("@userid", s1[0]));
+                      this.ExeSql("Update 服务 set 库存数=库存数+@Count where id=@id", new SqlParameter("@Count", v1), new SqlParameter("@id", oldsubj));
+                      this.ExeSql("Update tbluser set 职务=职务-@jf where userid=@userid", new SqlParameter("@jf", Convert.ToSingle(v1)*Convert.ToSingle(oldds)*Convert.ToSingle(oldjfz)), new SqlParameter("@userid", s1[0]));
+                      v1="0";
+                  }
             
                   string myds=this.GetSql("select 价格 from 服务 where id=@id","服务","价格", new SqlParameter("@id", subjid));
                   this.ExeSql(newsqlstr, new SqlParameter("@SubjectID", subjid), new SqlParameter("@UserID", s1[0]), new SqlParameter("@Count", txtFen.Text), new SqlParameter("@id", Session["newid"]));
@@ -222,7 +240,7 @@ namespace person.admin
 
 
 
-        SqlConnection   myConn   =DB.createConn();
+        using SqlConnection   myConn   =DB.createConn();
 
         myConn.Open();
 
@@ -234,7 +252,8 @@ namespace person.admin
         string[] s2 = this.DP1.Text.Split('-');
 
         subjid=s2[0];
-        if(!CheckCount(subjid,this.txtFen.Text))
+        // A take-back only returns units to stock, so none has to be there.
+        if(!CheckCount(subjid,"0"))
         {
             Response.End();
         }
@@ -277,7 +296,7 @@ namespace person.admin
     /// </summary>
     private bool CheckCount(string SubjectId,string iCount)
     {
-        SqlConnection mConn = DB.createConn();
+        using SqlConnection mConn = DB.createConn();
         mConn.Open();
 
         SqlDataAdapter myCommand = new SqlDataAdapter("SELECT 库存数  FROM 服务 where id=@id", mConn);
@@ -296,7 +315,7 @@ namespace person.admin
 
     private void ExeSql(string str1, params SqlParameter[] parameters)
     {
-        SqlConnection   mConn   =DB.createConn();
+        using SqlConnection   mConn   =DB.createConn();
 
         mConn.Open();
         SqlCommand   Comm   =   new   SqlCommand(str1,   mConn);
@@ -309,7 +328,7 @@ namespace person.admin
     /// </summary>
     private string GetSql(string strSql,string strTableName,string strField, params SqlParameter[] parameters)
     {
-        SqlConnection mConn = DB.createConn();
+        using SqlConnection mConn = DB.createConn();
 
         mConn.Open();
 

@@ -25,7 +25,7 @@ namespace person.admin
                 newid=Request.Params["id"];
                 this.LID.Text=newid;
 
-               SqlConnection myConn =    DB.createConn();
+               using SqlConnection myConn =    DB.createConn();
                myConn.Open();
                SqlDataAdapter myCommand = new SqlDataAdapter("select * from Case子类 where id=@id",myConn);
                myCommand.SelectCommand.Parameters.AddWithValue("@id", (object)newid ?? DBNull.Value);
@@ -74,7 +74,7 @@ namespace person.admin
     string title= this.tbtitle.Text.Trim();
     string kind=this.t1.Text.Trim();
    
-    SqlConnection myConn = DB.createConn();
+    using SqlConnection myConn = DB.createConn();
     myConn.Open();
     SqlCommand Comm = new SqlCommand("Update Case子类 set Case子类名称=@title,所属大类=@kind where  id=@id", myConn);
     Comm.Parameters.AddWithValue("@title", title);
