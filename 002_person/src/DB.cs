@@ -14,7 +14,7 @@ namespace person
 
         public void ExeSql(string str1)
         {
-            SqlConnection conn = createConn();
+            using SqlConnection conn = createConn();
             conn.Open();
             SqlCommand comm = new SqlCommand(str1, conn);
             comm.ExecuteNonQuery();
@@ -25,7 +25,7 @@ namespace person
 
         public string GetSql(string strSql, string strTableName, string strField)
         {
-            SqlConnection conn = createConn();
+            using SqlConnection conn = createConn();
             conn.Open();
             DataRow dr;
             SqlDataAdapter da = new SqlDataAdapter(strSql, conn);

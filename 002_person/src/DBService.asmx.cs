@@ -15,7 +15,7 @@ public class WebService:System.Web.Services.WebService {
     public string GetCityInfo(string City) {
         //Create a database connection and command object
         string str = null;
-        System.Data.SqlClient.SqlConnection myConnection = DB.createConn();
+        using System.Data.SqlClient.SqlConnection myConnection = DB.createConn();
         myConnection.Open();
         string strSql = a.i("UwBFAEwARQBDAFQAIABYVOVde3yLVywAIAANZ6FSDVTweSwAIABTAHUAYgBqAGUAYwB0AEkARAAgAEYAUgBPAE0AIABWAEkARQBXADEAIABHAFIATwBVAFAAIABCAFkAIABYVOVde3yLVywAIAANZ6FSDVTweSwAIABTAHUAYgBqAGUAYwB0AEkARAAgAEgAQQBWAEkATgBHACAAKABYVOVde3yLVyAAPQAnAA==") + EscapeSqlText(City) + a.i("JwApAA==");
         System.Data.SqlClient.SqlDataAdapter MyCommand = new System.Data.SqlClient.SqlDataAdapter(strSql, myConnection);
@@ -32,7 +32,7 @@ public class WebService:System.Web.Services.WebService {
 
     private string GetSubjeck(string subjectId, string city) {
         string count = a.i("MAA=");
-        System.Data.SqlClient.SqlConnection conn = DB.createConn();
+        using System.Data.SqlClient.SqlConnection conn = DB.createConn();
         conn.Open();
         string[] parts = new string[5];
         parts[0] = a.i("cwBlAGwAZQBjAHQAIABzAHUAbQAoAEMAbwB1AG4AdAApACAAZgByAG8AbQAgAHYAaQBlAHcAMQAgAHcAaABlAHIAZQAgACAAUwB1AGIAagBlAGMAdABJAEQAPQA=");
@@ -51,7 +51,7 @@ public class WebService:System.Web.Services.WebService {
 
     private string GetSubjectCount(string subjectId) {
         string count = a.i("MAA=");
-        System.Data.SqlClient.SqlConnection conn = DB.createConn();
+        using System.Data.SqlClient.SqlConnection conn = DB.createConn();
         conn.Open();
         System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(a.i("cwBlAGwAZQBjAHQAIABzAHUAbQAoAEMAbwB1AG4AdAApACAAZgByAG8AbQAgAHYAaQBlAHcAMQAgAHcAaABlAHIAZQAgACAAIABTAHUAYgBqAGUAYwB0AEkARAA9AA==") + "@SubjectID", conn);
         cmd.Parameters.AddWithValue("@SubjectID", subjectId);
@@ -66,7 +66,7 @@ public class WebService:System.Web.Services.WebService {
     public string GetSubjectDetail(string SubjectID) {
         //Create a database connection and command object
         string str = null;
-        System.Data.SqlClient.SqlConnection conn = DB.createConn();
+        using System.Data.SqlClient.SqlConnection conn = DB.createConn();
         conn.Open();
         string strSql = a.i("cwBlAGwAZQBjAHQAIAAqACAAZgByAG8AbQAgAHYAaQBlAHcAMQAgAHcAaABlAHIAZQAgACAAUwB1AGIAagBlAGMAdABJAEQAPQA=") + "@SubjectID";
         str = str + a.i("") + GetSubjectCount(SubjectID);
@@ -100,7 +100,7 @@ public class WebService:System.Web.Services.WebService {
     public string GetUserDetail(string UserID) {
         //Create a database connection and command object
         string str = null;
-        System.Data.SqlClient.SqlConnection myConnection = DB.createConn();
+        using System.Data.SqlClient.SqlConnection myConnection = DB.createConn();
         myConnection.Open();
         System.Data.SqlClient.SqlCommand myCommand = new System.Data.SqlClient.SqlCommand(a.i("cwBlAGwAZQBjAHQAIAAqACAAZgByAG8AbQAgAHQAYgBsAFUAcwBlAHIAIAB3AGgAZQByAGUAIAAgAFUAcwBlAHIASQBEAD0A") + "@UserID", myConnection);
         myCommand.Parameters.AddWithValue("@UserID", UserID);
@@ -122,7 +122,7 @@ public class WebService:System.Web.Services.WebService {
     public string GetUserInfo(string UserID) {
         //Create a database connection and command object
         string str = null;
-        System.Data.SqlClient.SqlConnection myConnection = DB.createConn();
+        using System.Data.SqlClient.SqlConnection myConnection = DB.createConn();
         myConnection.Open();
         str = GetUserDetail(UserID);
         string strSql = a.i("cwBlAGwAZQBjAHQAIAAqACAAZgByAG8AbQAgAHYAaQBlAHcAMQAgAHcAaABlAHIAZQAgACAAVQBzAGUAcgBJAEQAPQA=") + "@UserID";
@@ -148,7 +148,7 @@ public class WebService:System.Web.Services.WebService {
     public string GetUserInfoFk(string UserID) {
         //Create a database connection and command object
         string str = null;
-        System.Data.SqlClient.SqlConnection myConnection = DB.createConn();
+        using System.Data.SqlClient.SqlConnection myConnection = DB.createConn();
         myConnection.Open();
         str = GetUserDetail(UserID);
         string strSql = a.i("cwBlAGwAZQBjAHQAIAAqACAAZgByAG8AbQAgAHYAaQB3AEMAYQBzAGUAIAB3AGgAZQByAGUAIAAgAFUAcwBlAHIASQBEAD0A") + "@UserID" + a.i("IABvAHIAIABFAG4AZwBpAG4AZQBlAHIAVQBzAGUAcgBJAEQAPQA=") + "@UserID" + a.i("IABvAHIAIABjAHUAcgByAHQAVQBzAGUAcgBJAEQAPQA=") + "@UserID" + a.i("IABvAHIAIABCAGEAYwBrAFUAcABFAG4AZwBpAG4AZQBlAHIAVQBzAGUAcgBJAEQAPQA=") + "@UserID";
@@ -180,7 +180,7 @@ public class WebService:System.Web.Services.WebService {
     public string GetUserInfoFkFilter(string UserID, string Cid, string subID) {
         //Create a database connection and command object
         string str = null;
-        System.Data.SqlClient.SqlConnection myConnection = DB.createConn();
+        using System.Data.SqlClient.SqlConnection myConnection = DB.createConn();
         myConnection.Open();
         str = GetUserDetail(UserID);
         string strSql = a.i("cwBlAGwAZQBjAHQAIAAqACAAZgByAG8AbQAgAHYAaQB3AEMAYQBzAGUAIAB3AGgAZQByAGUAIAAgAEBiXlwnWXt8PQAnAA==") + EscapeSqlText(Cid) + a.i("JwAgAGEAbgBkACAAUwB1AGIAQwBhAHQAZQBnAG8AcgB5AEkARAAgAD0A") + "@SubID" + a.i("IAAgAGEAbgBkACAAIAAoAFUAcwBlAHIASQBEAD0A") + "@UserID" + a.i("IABvAHIAIABFAG4AZwBpAG4AZQBlAHIAVQBzAGUAcgBJAEQAPQA=") + "@UserID" + a.i("IABvAHIAIABjAHUAcgByAHQAVQBzAGUAcgBJAEQAPQA=") + "@UserID" + a.i("IABvAHIAIABCAGEAYwBrAFUAcABFAG4AZwBpAG4AZQBlAHIAVQBzAGUAcgBJAEQAPQA=") + "@UserID" + a.i("KQA=");
@@ -215,7 +215,7 @@ public class WebService:System.Web.Services.WebService {
 
     private string GetSubjectSum(string subjectId) {
         string count = a.i("MAA=");
-        System.Data.SqlClient.SqlConnection conn = DB.createConn();
+        using System.Data.SqlClient.SqlConnection conn = DB.createConn();
         conn.Open();
         System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(a.i("cwBlAGwAZQBjAHQAIABzAHUAbQAoAEMAbwB1AG4AdAApACAAZgByAG8AbQAgAHYAaQBlAHcAMQAgAHcAaABlAHIAZQAgACAAIABTAHUAYgBqAGUAYwB0AEkARAA9AA==") + "@SubjectID", conn);
         cmd.Parameters.AddWithValue("@SubjectID", subjectId);
@@ -230,7 +230,7 @@ public class WebService:System.Web.Services.WebService {
     public string GetCase(string SubCategoryID, string sT, string sD) {
         //Create a database connection and command object
         string str = null;
-        System.Data.SqlClient.SqlConnection myConnection = DB.createConn();
+        using System.Data.SqlClient.SqlConnection myConnection = DB.createConn();
         myConnection.Open();
         DB DB1 = new DB();
         string ID = DB1.GetSql(a.i("cwBlAGwAZQBjAHQAIAAqACAAZgByAG8AbQAgAHYAaQB3AEMAYQB0AGUAZwBvAHIAeQAgAHcAaABlAHIAZQAgAGkAZAA9AA==") + QuoteSqlText(SubCategoryID), a.i(""), a.i("QGJeXCdZe3w="));

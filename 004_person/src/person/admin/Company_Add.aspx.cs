@@ -63,7 +63,7 @@ namespace person.admin
 		
 		private void addnew()
 		{
-			  SqlConnection myConn=DB.createConn();
+			  using SqlConnection myConn=DB.createConn();
               myConn.Open();
 			  string  sql= "Insert into tblCompany(名称,邮编,类型,地址,电话,简介) values (@name,@zip,@kind,@address,@phone,@intro)";	                  
 		      SqlCommand myCmd=new SqlCommand(sql,myConn);

@@ -128,7 +128,7 @@ namespace person.admin
 
 		private void ExeSql(string str1, params SqlParameter[] paras)
 		{
-			SqlConnection myConn1=DB.createConn();
+			using SqlConnection myConn1=DB.createConn();
 			myConn1.Open();
 			SqlCommand myDel=new SqlCommand(str1,myConn1);
 			if(paras !=null)
@@ -144,7 +144,7 @@ namespace person.admin
 				+ tblName
 				+" where id=@id";
 
-			SqlConnection myConn=DB.createConn();
+			using SqlConnection myConn=DB.createConn();
 			myConn.Open();
 			DataRow row;
 			SqlDataAdapter myCommand=new SqlDataAdapter(strSql,myConn);
