@@ -12,6 +12,14 @@ public class JobTests
 
     long Count(string sql, params (string, object)[] args) => Convert.ToInt64(site.Sql(sql, args));
 
+    /// <summary>Runs a step of a page and checks that the page closed the connections it opened.</summary>
+    void Closes(Action step)
+    {
+        int open = site.DbConnections();
+        step();
+        Assert.True(site.DbConnections() <= open, "the step left a connection to the database open");
+    }
+
     [Fact]
     public void Job01_Register()
     {
@@ -20,7 +28,7 @@ public class JobTests
         Assert.Equal("text/html; charset=utf-8", b.Response.Content.Headers.ContentType.ToString());
         Assert.Equal(new[] { "工程师", "话务员", "普通员工" }, b.Options("dplBm").Take(3));
         string name = U("注册");
-        b.Post("Button1", ("txtUserName", name), ("txtPsw", "p"), ("txtPsw1", "p"), ("dplBm", "话务员"), ("TextBox1", "110"));
+        Closes(() => b.Post("Button1", ("txtUserName", name), ("txtPsw", "p"), ("txtPsw1", "p"), ("dplBm", "话务员"), ("TextBox1", "110")));
         Assert.Contains("注册成功", b.Html);
         Assert.Equal(1L, Count("select count(*) from tblUser where UserName=@n and 员工类型='话务员' and 电话='110' and isApply=0", ("@n", name)));
     }
@@ -32,7 +40,7 @@ public class JobTests
         foreach (var (user, psw, psw1, answer) in new[] { ("", "p", "p", "用户名称未填写"), (U("r"), "", "", "密码未填写"), (U("r"), "p", "q", "二次密码输入不正确") })
         {
             b.Get("Reg.aspx");
-            b.Post("Button1", ("txtUserName", user), ("txtPsw", psw), ("txtPsw1", psw1));
+            Closes(() => b.Post("Button1", ("txtUserName", user), ("txtPsw", psw), ("txtPsw1", psw1)));
             Assert.Contains(answer, b.Html);
             Assert.DoesNotContain("注册成功", b.Html);
         }
@@ -54,10 +62,12 @@ public class JobTests
         Assert.Contains("对不起，出错了", wrong.Html);
 
         string waiting = U("待审");
-        site.User(waiting, "工程师", approved: false);
+        site.User(waiting, "话务员", approved: false);
         var refused = site.LogIn(waiting);
         Assert.Contains("未审核不能登陆", refused.Html);
         Assert.DoesNotContain("manage.aspx", refused.Html);
+        refused.Get("Admin/manage.aspx");
+        Assert.Contains("src=\"uleft.aspx\"", refused.Html);
     }
 
     [Fact]
@@ -68,11 +78,19 @@ public class JobTests
         var admin = site.Admin();
         admin.Get("Edit.aspx?id=" + name);
         Assert.Contains("审核用户", admin.Html);
-        admin.Post("Button1", ("TextBox1", "555"), ("TextBox2", "m@x.cn"), ("txtOld", "41"), ("txtPsw", "np"));
+        Closes(() => admin.Post("Button1", ("TextBox1", "555"), ("TextBox2", "m@x.cn"), ("txtOld", "41"), ("txtPsw", "np")));
         Assert.Contains("修改成功", admin.Html);
         Assert.Equal(1L, Count("select count(*) from tblUser where UserName=@n and 电话='555' and 邮件='m@x.cn' and 年龄='41' and Psw='np'", ("@n", name)));
+        string otherName = U("他人");
+        site.User(otherName, "普通员工");
+        var other = site.LogIn(otherName);
+        other.Get("Edit.aspx?id=" + name);
+        Assert.Contains("权限不足", other.Html);
+        Assert.DoesNotContain("555", other.Html);
+        other.Post("Button2");
+        Assert.Equal(0L, Count("select isApply from tblUser where UserName=@n", ("@n", name)));
         admin.Get("Edit.aspx?id=" + name);
-        admin.Post("Button2");
+        Closes(() => admin.Post("Button2"));
         Assert.Contains("审核成功", admin.Html);
         Assert.Equal(1L, Count("select isApply from tblUser where UserName=@n", ("@n", name)));
 
@@ -108,7 +126,7 @@ public class JobTests
         string name = U("积分");
         site.User(name, "普通员工", points: "20");
         var b = site.LogIn(name);
-        b.Get("GetUserInfo_jf.aspx");
+        Closes(() => b.Get("GetUserInfo_jf.aspx"));
         string offer = b.Text.Substring(b.Text.IndexOf("您只能兑换"));
         Assert.Contains("您的 职务数为 20", b.Text);
         Assert.Contains(small, offer.Substring(0, offer.IndexOf("名称")));
@@ -139,21 +157,21 @@ public class JobTests
         admin.Get("Admin/add_tzs.aspx");
         string item = admin.Options("DP1").First(o => o.StartsWith(service + "-"));
         string who = admin.Options("dpName").First(o => o.StartsWith(customer + "-"));
-        admin.Post("btnew", ("DP1", item), ("dpName", who), ("txtFen", "3"));
+        Closes(() => admin.Post("btnew", ("DP1", item), ("dpName", who), ("txtFen", "3")));
         Assert.Contains("购买成功", admin.Html);
         Assert.Equal(7, Stock(service));
         Assert.Equal(30, Points(customer));
 
         string deal = site.Sql("select id from tblDeail where UserID=@u", ("@u", customer)).ToString();
-        admin.Get("Admin/add_tzs.aspx?id=" + deal);
+        Closes(() => admin.Get("Admin/add_tzs.aspx?id=" + deal));
         Assert.Equal("3", admin.Fields()["txtFen"]);
-        admin.Post("btnew", ("txtFen", "1"));
+        Closes(() => admin.Post("btnew", ("txtFen", "1")));
         Assert.Equal(9, Stock(service));
         Assert.Equal(10, Points(customer));
         Assert.Equal(2L, Count("select Count from tblFeedback where UserID=@u", ("@u", customer)));
 
         admin.Get("Admin/add_tzs.aspx?id=" + deal);
-        admin.Post("cmdFk");
+        Closes(() => admin.Post("cmdFk"));
         Assert.Contains("反馈成功", admin.Html);
         Assert.Equal(10, Stock(service));
         Assert.Equal(0, Points(customer));
@@ -177,6 +195,25 @@ public class JobTests
     }
 
     [Fact]
+    public void Job05_ChangeOfServiceMovesTheWholePurchase()
+    {
+        string first = Service(U("旧"), 5, 10), second = Service(U("新"), 2, 10);
+        string customer = site.User(U("换"), "普通员工");
+        site.Sql("update tblUser set 所属公司='2', 职务=0 where UserID=@u", ("@u", customer));
+        var admin = site.Admin();
+        admin.Get("Admin/add_tzs.aspx");
+        admin.Post("btnew", ("DP1", admin.Options("DP1").First(o => o.StartsWith(first + "-"))),
+            ("dpName", admin.Options("dpName").First(o => o.StartsWith(customer + "-"))), ("txtFen", "3"));
+        string deal = site.Sql("select id from tblDeail where UserID=@u", ("@u", customer)).ToString();
+        admin.Get("Admin/add_tzs.aspx?id=" + deal);
+        admin.Post("btnew", ("DP1", admin.Options("DP1").First(o => o.StartsWith(second + "-"))));
+        Assert.Contains("购买成功", admin.Html);
+        Assert.Equal(10, Stock(first));
+        Assert.Equal(7, Stock(second));
+        Assert.Equal(12, Points(customer));
+    }
+
+    [Fact]
     public void Job05_StockCheck()
     {
         string service = Service(U("缺货"), 5, 2);
@@ -186,6 +223,18 @@ public class JobTests
         Assert.Contains("购买 失败! 库存只有2", admin.Html);
         Assert.Equal(2, Stock(service));
         Assert.Equal(0L, Count("select count(*) from tblDeail where SubjectID=@s", ("@s", service)));
+
+        // A take-back returns units, so it needs none in stock.
+        string customer = site.User(U("退"), "普通员工");
+        site.Sql("update tblUser set 所属公司='1' where UserID=@u", ("@u", customer));
+        admin.Get("Admin/add_tzs.aspx");
+        admin.Post("btnew", ("DP1", admin.Options("DP1").First(o => o.StartsWith(service + "-"))),
+            ("dpName", admin.Options("dpName").First(o => o.StartsWith(customer + "-"))), ("txtFen", "2"));
+        Assert.Equal(0, Stock(service));
+        admin.Get("Admin/add_tzs.aspx?id=" + site.Sql("select id from tblDeail where SubjectID=@s", ("@s", service)));
+        admin.Post("cmdFk");
+        Assert.Contains("反馈成功", admin.Html);
+        Assert.Equal(2, Stock(service));
     }
 
     [Fact]
@@ -199,7 +248,7 @@ public class JobTests
         Assert.Contains("打印机维修", admin.Html);
         Assert.Contains(keep, admin.Html);
         Assert.Contains("return confirm(", admin.Html);
-        admin.Raise(admin.Target(gone));
+        Closes(() => admin.Raise(admin.Target(gone)));
         Assert.DoesNotContain(gone, admin.Html);
         Assert.Contains(keep, admin.Html);
         Assert.Equal(0L, Count("select count(*) from 服务 where 服务名称=@n", ("@n", gone)));
@@ -212,12 +261,11 @@ public class JobTests
         b.Get("Admin/image.aspx");
         Assert.Equal("image/Jpeg", b.Response.Content.Headers.ContentType.MediaType);
         Assert.Equal(new byte[] { 0xFF, 0xD8 }, b.Response.Content.ReadAsByteArrayAsync().Result.Take(2));
-        string code = b.Response.Headers.GetValues("Set-Cookie").First(c => c.StartsWith("ImageV=")).Split(';')[0].Substring(7);
-        Assert.Matches("^[0-9a-y]{3}$", code);
+        Assert.DoesNotContain(b.Response.Headers.TryGetValues("Set-Cookie", out var cookies) ? cookies : new string[0], c => c.StartsWith("ImageV="));
 
         b.Get("Admin/default.aspx");
         Assert.Contains("image.aspx", b.Html);
-        b.Post(null, ("tname", "admin"), ("tpass", "bad"), ("ImageButton1.x", "1"), ("ImageButton1.y", "1"));
+        Closes(() => b.Post(null, ("tname", "admin"), ("tpass", "bad"), ("ImageButton1.x", "1"), ("ImageButton1.y", "1")));
         Assert.EndsWith("fail.htm", b.Location);
 
         var admin = site.Admin();
@@ -278,7 +326,7 @@ public class JobTests
         b.Post("AddButton", ("txtTitle", high), ("txtRate", "900"));
         Assert.True(b.Html.IndexOf(high) < b.Html.IndexOf(low), "ordered by iDesc, highest first");
         string id = site.Sql("select id from 企业类型 where sName=@n", ("@n", low)).ToString();
-        b.Get("Admin/Info_Bmzd.aspx?Editid=" + id);
+        Closes(() => b.Get("Admin/Info_Bmzd.aspx?Editid=" + id));
         Assert.Equal(low, b.Fields()["txtTitle"]);
         string renamed = U("改");
         b.Post("EditButton", ("txtTitle", renamed));
@@ -304,7 +352,7 @@ public class JobTests
         b.Post("AddButton", ("txtTitle", name), ("txtRate", "3"));
         Assert.Contains(name, b.Html);
         string id = site.Sql($"select id from [{table}] where 名称=@n", ("@n", name)).ToString();
-        b.Get(page + "?Editid=" + id);
+        Closes(() => b.Get(page + "?Editid=" + id));
         Assert.Equal(name, b.Fields()["txtTitle"]);
         b.Post("EditButton", ("txtTitle", renamed), ("txtRate", "4"));
         Assert.Contains(renamed, b.Html);
@@ -326,7 +374,7 @@ public class JobTests
         site.Dictionary("Admin/Info_Bmzd.aspx?tblName=企业类型", ("txtTitle", type), ("txtRate", "1"));
         var b = site.Admin();
         b.Get("Admin/Company_Add.aspx");
-        b.Post("btnew", ("tbtitle", name), ("dplKind", type), ("t1", "100000"), ("t3", "北京"), ("Freetextbox1", "简介"));
+        Closes(() => b.Post("btnew", ("tbtitle", name), ("dplKind", type), ("t1", "100000"), ("t3", "北京"), ("Freetextbox1", "简介")));
         Assert.Contains("新增成功", b.Html);
         b.Get("Admin/Company_Add.aspx");
         Assert.DoesNotContain("RequiredFieldValidator1", b.Html);
@@ -346,7 +394,7 @@ public class JobTests
         Assert.EndsWith("Company_Manage.aspx", b.Location);
         Assert.Equal("上海", site.Sql("select 地址 from tblCompany where id=@id", ("@id", id)));
         b.Get("Admin/Company_Manage.aspx");
-        b.Raise(b.Target(name));
+        Closes(() => b.Raise(b.Target(name)));
         Assert.Equal(0L, Count("select count(*) from tblCompany where id=@id", ("@id", id)));
     }
 
@@ -358,7 +406,7 @@ public class JobTests
         site.Dictionary("Admin/Info_xy.aspx", ("txtTitle", other));
         var b = site.Admin();
         b.Get("Admin/add_gys.aspx");
-        b.Post("btnew", ("tbtitle", name), ("dplKind", category));
+        Closes(() => b.Post("btnew", ("tbtitle", name), ("dplKind", category)));
         Assert.Contains("新增成功", b.Html);
         string id = site.Sql("select id from Case子类 where Case子类名称=@n and 所属大类=@c", ("@n", name), ("@c", category)).ToString();
         b.Get("Admin/add_gys.aspx");
@@ -379,7 +427,7 @@ public class JobTests
         Assert.Equal(other, site.Sql("select 所属大类 from Case子类 where id=@id", ("@id", id)));
 
         b.Get("Admin/edit_Gys.aspx");
-        b.Raise(b.Target(renamed));
+        Closes(() => b.Raise(b.Target(renamed)));
         Assert.Equal(0L, Count("select count(*) from Case子类 where id=@id", ("@id", id)));
     }
 
@@ -415,7 +463,7 @@ public class JobTests
         b.Raise("CategorySub1$dplCategory", ("CategorySub1$dplCategory", category));
         Assert.Single(b.Options("CategorySub1$dplSubcategory"));
         string log = U("故障");
-        b.Post("btnew", ("CategorySub1$dplSubcategory", sub), ("Freetextbox1", log), ("dplKind", engineer), ("DropDownList2", "高"), ("TextBox4", "邮件"));
+        Closes(() => b.Post("btnew", ("CategorySub1$dplSubcategory", sub), ("Freetextbox1", log), ("dplKind", engineer), ("DropDownList2", "高"), ("TextBox4", "邮件")));
         Assert.Contains("新增成功", b.Html);
         Assert.Equal(1L, Count("select count(*) from tblCase where CaseLog=@l and SubCategoryID=@s and UserID=@c and EngineerUserID=@e and Priority='高' and Source='邮件' and currtUserID=0",
             ("@l", log), ("@s", sub), ("@c", customer), ("@e", engineer)));
@@ -469,8 +517,42 @@ public class JobTests
         Assert.Contains("权限不足", op.Html);
         Assert.Equal(3L, Count("select count(*) from tblCase where SubCategoryID=@s", ("@s", sub)));
         admin.Get("Admin/Case_Manage.aspx");
-        admin.Raise(admin.Target(Row(admin, notMine)));
+        Closes(() => admin.Raise(admin.Target(Row(admin, notMine))));
         Assert.Equal(0L, Count("select count(*) from tblCase where id=@id", ("@id", other)));
+    }
+
+    /// <summary>Checks that the grid's page shows the last two of twelve rows that a search found.</summary>
+    static void LastTwoOf(string[] found, Browser b)
+    {
+        Assert.Equal(2, b.Ids().Length);
+        Assert.Equal(2, b.Ids().Count(found.Contains));
+    }
+
+    [Fact]
+    public void Job17_PagesOfASearchStayInIt()
+    {
+        string company = U("司"), elsewhere = U("司");
+        site.Dictionary("Admin/Company_Add.aspx", ("tbtitle", company), ("Freetextbox1", "-"));
+        site.Dictionary("Admin/Company_Add.aspx", ("tbtitle", elsewhere), ("Freetextbox1", "-"));
+        string category = U("类"), sub = Subcategory(category, U("子")), otherSub = U("子");
+        site.Dictionary("Admin/add_gys.aspx", ("tbtitle", otherSub), ("dplKind", category));
+        var admin = site.Admin();
+        OpenCase(admin, site.User(U("客"), "普通员工", elsewhere), category, site.Sql("select id from Case子类 where Case子类名称=@n", ("@n", otherSub)).ToString(), U("外"));
+        string customer = site.User(U("客"), "普通员工", company);
+        var found = Enumerable.Range(0, 12).Select(_ => OpenCase(admin, customer, category, sub, U("页"))).ToArray();
+
+        admin.Get("Admin/Case_Manage.aspx");
+        admin.Post("Button3", ("dplKind", company));
+        admin.Raise(admin.NextPage());
+        LastTwoOf(found, admin);
+        admin.Post("Button3", ("dplKind", elsewhere));
+        Assert.Single(admin.Ids());
+
+        admin.Get("Admin/Case_Manage.aspx");
+        admin.Raise("CategorySub1$dplCategory", ("CategorySub1$dplCategory", category));
+        admin.Post("Button7", ("CategorySub1$dplSubcategory", sub));
+        admin.Raise(admin.NextPage());
+        LastTwoOf(found, admin);
     }
 
     /// <summary>The case's id cell in a case grid, found by its log.</summary>
@@ -521,6 +603,40 @@ public class JobTests
     }
 
     [Fact]
+    public void Job18_PagesOfASearchStayInIt()
+    {
+        string state = U("页状"), single = U("独状");
+        site.Dictionary("Admin/Info_Bmzd.aspx?tblName=CaseState", ("txtTitle", state), ("txtRate", "1"));
+        site.Dictionary("Admin/Info_Bmzd.aspx?tblName=CaseState", ("txtTitle", single), ("txtRate", "1"));
+        string customer = site.User(U("客"), "普通员工");
+        string category = U("类"), sub = Subcategory(category, U("子"));
+        var admin = site.Admin();
+        string word = U("页");
+        OpenCase(admin, customer, category, sub, U("外"));
+        var found = Enumerable.Range(0, 12).Select(i => OpenCase(admin, customer, category, sub, word + "-" + i)).ToArray();
+        site.Sql("update tblCase set Status=@s where CaseLog like @w", ("@s", state), ("@w", word + "%"));
+
+        var b = site.Admin();
+        b.Get("Admin/Case_Manage_Find.aspx");
+        b.Post("Button3", ("UsrDpl1$dplBm", state));
+        b.Raise(b.NextPage());
+        LastTwoOf(found, b);
+        b.Post("Button1", ("TextBox1", word + "-0"));
+        Assert.Equal(new[] { found[0] }, b.Ids());
+        b.Post("Button1", ("TextBox1", word));
+        b.Raise(b.NextPage());
+        LastTwoOf(found, b);
+
+        site.Sql("update tblCase set Status=@s where id=@id", ("@s", single), ("@id", found[0]));
+        var c = site.Admin();
+        c.Get("Admin/Case_Manage_Find.aspx");
+        c.Post("Button1", ("TextBox1", word));
+        c.Raise(c.NextPage());
+        c.Post("Button3", ("UsrDpl1$dplBm", single));
+        Assert.Equal(new[] { found[0] }, c.Ids());
+    }
+
+    [Fact]
     public void Job19_ViewAndHandleCase()
     {
         string state = U("完");
@@ -550,6 +666,7 @@ public class JobTests
         site.User(engineer, "工程师", company);
         var b = site.Admin();
         b.Get("Admin/View_User.aspx");
+        b.Post("Button1", ("TextBox1", ""), ("dplKind", company));
         Assert.Contains("../Edit.aspx?id=" + name, b.Html);
         Assert.Contains("Case_Add.aspx?id=" + id, b.Html);
         Assert.DoesNotContain(engineer, b.Html);
@@ -559,6 +676,26 @@ public class JobTests
         Assert.DoesNotContain(name, b.Html);
         b.Post("Button3", ("by", "RadioButton2"), ("TextBox1", id));
         Assert.Contains(name, b.Html);
+    }
+
+    [Fact]
+    public void Job20_PagesOfASearchStayInIt()
+    {
+        string company = U("司");
+        site.Dictionary("Admin/Company_Add.aspx", ("tbtitle", company), ("Freetextbox1", "-"));
+        site.User(U("员"), "普通员工", approved: false);
+        string name = U("页");
+        var found = Enumerable.Range(0, 12).Select(i => site.User(name + "-" + i, "普通员工", company, approved: false)).ToArray();
+        var b = site.Admin();
+        b.Get("Admin/View_User.aspx");
+        b.Post("Button1", ("TextBox1", name), ("dplKind", company));
+        b.Raise(b.NextPage());
+        LastTwoOf(found, b);
+        b.Post("Button3", ("TextBox1", name));
+        b.Raise(b.NextPage());
+        LastTwoOf(found, b);
+        b.Post("Button1", ("TextBox1", name + "-0"), ("dplKind", company));
+        Assert.Equal(new[] { found[0] }, b.Ids());
     }
 
     [Fact]
@@ -589,6 +726,13 @@ public class JobTests
         Assert.Single(b.Options("dpName"), o => o.EndsWith("-" + name));
         b.Get("GetUserInfo_2.aspx");
         Assert.Contains("工程师", b.Options("dpCity"));
+
+        // The queries end at the database's refusal of the hidden SQL: their connections close all the same.
+        foreach (var (page, button) in new[] { ("GetUserInfo.aspx", "Button1"), ("GetUserInfofk.aspx", "Button1"), ("GetUserInfo_1.aspx", "Button2"), ("GetUserInfo_2.aspx", "Button4"), ("GetCase.aspx", "Button1") })
+        {
+            b.Get(page);
+            Closes(() => b.Post(button));
+        }
     }
 
     [Fact]

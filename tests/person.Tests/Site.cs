@@ -52,6 +52,12 @@ public sealed class Site : IDisposable
         return cmd.ExecuteScalar();
     }
 
+    /// <summary>Connections from the site to the database stand-in (127.0.0.1:14330, as web.config
+    /// says) that are still open: a page that leaves its connection open adds one.</summary>
+    public int DbConnections() => File.ReadLines("/proc/net/tcp").Skip(1)
+        .Select(l => l.Split(' ', StringSplitOptions.RemoveEmptyEntries))
+        .Count(f => f[3] == "01" && f[2] == $"0100007F:{14330:X4}");
+
     /// <summary>A user registered through Reg.aspx, approved through Edit.aspx; returns the UserID.</summary>
     public string User(string name, string staffType, string company = "", bool approved = true, string points = "")
     {
@@ -173,6 +179,12 @@ public class Browser
         var tr = Regex.Matches(Html, "<tr[^>]*>(.*?)</tr>", RegexOptions.Singleline).First(m => m.Value.Contains(row));
         return WebUtility.HtmlDecode(Regex.Match(tr.Value, "__doPostBack\\(&#39;([^&]*)&#39;").Groups[1].Value);
     }
+
+    /// <summary>The postback target of the grid's link to its next page.</summary>
+    public string NextPage() => WebUtility.HtmlDecode(Regex.Match(Html, "__doPostBack\\(&#39;([^&]*)&#39;,&#39;&#39;\\)\"[^>]*>&gt;</a>").Groups[1].Value);
+
+    /// <summary>The ids in the first column of the grid's rows on this page.</summary>
+    public string[] Ids() => Regex.Matches(Html, "<tr[^>]*>\\s*<td>(\\d+)</td>").Select(m => m.Groups[1].Value).ToArray();
 
     /// <summary>The page's text without tags, white space folded.</summary>
     public string Text => Regex.Replace(WebUtility.HtmlDecode(Regex.Replace(Html, "<[^>]*>", " ")), "\\s+", " ");
