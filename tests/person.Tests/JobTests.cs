@@ -17,6 +17,8 @@ public class JobTests
     {
         int open = site.DbConnections();
         step();
+        // A page that ends its response early closes its connection as the request unwinds.
+        for (int wait = 0; wait < 20 && site.DbConnections() > open; wait++) Thread.Sleep(50);
         Assert.True(site.DbConnections() <= open, "the step left a connection to the database open");
     }
 
