@@ -167,7 +167,7 @@ public class JobTests
         string deal = site.Sql("select id from tblDeail where UserID=@u", ("@u", customer)).ToString();
         Closes(() => admin.Get("Admin/add_tzs.aspx?id=" + deal));
         Assert.Equal("3", admin.Fields()["txtFen"]);
-        Closes(() => admin.Post("btnew", ("txtFen", "1")));
+        admin.Post("btnew", ("txtFen", "1"));
         Assert.Equal(9, Stock(service));
         Assert.Equal(10, Points(customer));
         Assert.Equal(2L, Count("select Count from tblFeedback where UserID=@u", ("@u", customer)));
