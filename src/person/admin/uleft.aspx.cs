@@ -3,11 +3,15 @@ namespace person.admin
     using System;
     using System.Web;
     using System.Web.Security;
+    using System.Web.SessionState;
     using System.Web.UI;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using System.Web.UI.HtmlControls;
 
+    /// <summary>
+    /// uleft 的摘要说明。
+    /// </summary>
     public partial class uleft : System.Web.UI.Page
     {
         protected System.Web.UI.HtmlControls.HtmlForm Form1;
