@@ -48,8 +48,8 @@ namespace person {
             comm.Parameters.Add(new System.Data.SqlClient.SqlParameter("@userpass", System.Data.SqlDbType.VarChar, 50));
             comm.Parameters["@userpass"].Value = psw;
             try {
-                int num1 = System.Convert.ToInt32(comm.ExecuteScalar());
-                if ((num1 > 0)) {
+                int count = System.Convert.ToInt32(comm.ExecuteScalar());
+                if (count > 0) {
                     Session["User"] = tname.Text.Trim();
                     string strSel = "select * from tblUser where username=@username";
                     System.Data.SqlClient.SqlDataAdapter ada = new System.Data.SqlClient.SqlDataAdapter(strSel, conn);

@@ -71,14 +71,14 @@ namespace person.admin
         }
 
 
-        public string GetUserjf(string UserID)
+        public string GetUserjf(string UserName)
         {
 
             string UserJf = null;
             using SqlConnection DBConn = DB.createConn();
             DBConn.Open();
             SqlCommand cmd1 = new SqlCommand("select 职务 from tbluser  where  username=@username", DBConn);
-            cmd1.Parameters.AddWithValue("@username", UserID ?? "");
+            cmd1.Parameters.AddWithValue("@username", UserName ?? "");
             SqlDataReader myReader1 = cmd1.ExecuteReader();
          
             if (myReader1.Read())

@@ -130,11 +130,11 @@ namespace person.admin
 		{
 			using SqlConnection myConn1=DB.createConn();
 			myConn1.Open();
-			SqlCommand myDel=new SqlCommand(str1,myConn1);
+			SqlCommand myCmd=new SqlCommand(str1,myConn1);
 			if(paras !=null)
-				myDel.Parameters.AddRange(paras);
-			myDel.ExecuteNonQuery();
-			myDel.Connection.Close();
+				myCmd.Parameters.AddRange(paras);
+			myCmd.ExecuteNonQuery();
+			myCmd.Connection.Close();
 			myConn1.Close();
 		}
 

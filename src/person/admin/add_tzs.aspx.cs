@@ -183,14 +183,14 @@ namespace person.admin
                   {
                       // Another service: the old one takes its units back with their bonus, and the
                       // new one is charged the whole count below.
-                      string oldds=this.GetSql("select 价格 from 服务 where id=@id","服务","价格", new SqlParameter("@id", oldsubj));
+                      string olddj=this.GetSql("select 价格 from 服务 where id=@id","服务","价格", new SqlParameter("@id", oldsubj));
                       string oldjfz=this.GetSql("select 所属公司 from tbluser  where userid=@userid","tbluser","所属公司", new SqlParameter("@userid", s1[0]));
                       this.ExeSql("Update 服务 set 库存数=库存数+@Count where id=@id", new SqlParameter("@Count", v1), new SqlParameter("@id", oldsubj));
-                      this.ExeSql("Update tbluser set 职务=职务-@jf where userid=@userid", new SqlParameter("@jf", Convert.ToSingle(v1)*Convert.ToSingle(oldds)*Convert.ToSingle(oldjfz)), new SqlParameter("@userid", s1[0]));
+                      this.ExeSql("Update tbluser set 职务=职务-@jf where userid=@userid", new SqlParameter("@jf", Convert.ToSingle(v1)*Convert.ToSingle(olddj)*Convert.ToSingle(oldjfz)), new SqlParameter("@userid", s1[0]));
                       v1="0";
                   }
             
-                  string myds=this.GetSql("select 价格 from 服务 where id=@id","服务","价格", new SqlParameter("@id", subjid));
+                  string dj=this.GetSql("select 价格 from 服务 where id=@id","服务","价格", new SqlParameter("@id", subjid));
                   this.ExeSql(newsqlstr, new SqlParameter("@SubjectID", subjid), new SqlParameter("@UserID", s1[0]), new SqlParameter("@Count", txtFen.Text), new SqlParameter("@id", Session["newid"]));
 
                   string myss= this.GetSql("select 职务 from tbluser where userid=@userid","tbluser","职务", new SqlParameter("@userid", s1[0]));
@@ -223,7 +223,7 @@ namespace person.admin
 
                  // The bonus also moves by the difference only, so lowering a count takes back
                  // bonus, e.g. -2 × 50 × 0.1 = -10.
-                 this.ExeSql("Update tbluser set 职务=职务+("+(Convert.ToSingle(v1)*Convert.ToSingle(myds)*Convert.ToSingle(jfz))+")  where userid=@userid", new SqlParameter("@userid", s1[0]));
+                 this.ExeSql("Update tbluser set 职务=职务+("+(Convert.ToSingle(v1)*Convert.ToSingle(dj)*Convert.ToSingle(jfz))+")  where userid=@userid", new SqlParameter("@userid", s1[0]));
             
         }
 
@@ -264,7 +264,7 @@ namespace person.admin
                   // not with the count typed in.
                   v1=this.GetSql("select Count from tblDeail    where id=@id", "tblDeail", "Count", new SqlParameter("@id", Session["newid"]));
             
-                  string myds=this.GetSql("select 价格 from 服务 where id=@id","服务","价格", new SqlParameter("@id", subjid));
+                  string dj=this.GetSql("select 价格 from 服务 where id=@id","服务","价格", new SqlParameter("@id", subjid));
                   this.ExeSql(newsqlstr, new SqlParameter("@SubjectID", subjid), new SqlParameter("@UserID", s1[0]), new SqlParameter("@Count", txtFen.Text), new SqlParameter("@id", Session["newid"]));
 
                   string myss= this.GetSql("select 职务 from tbluser where userid=@userid","tbluser","职务", new SqlParameter("@userid", s1[0]));
@@ -281,7 +281,7 @@ namespace person.admin
 
                  jfz=this.GetSql("select 所属公司 from tbluser  where userid=@userid","tbluser","所属公司", new SqlParameter("@userid", s1[0]));
 
-                 this.ExeSql("Update tbluser set 职务=职务+("+(Convert.ToSingle(v1)*Convert.ToSingle(myds)*Convert.ToSingle(jfz))+")  where userid=@userid", new SqlParameter("@userid", s1[0]));
+                 this.ExeSql("Update tbluser set 职务=职务+("+(Convert.ToSingle(v1)*Convert.ToSingle(dj)*Convert.ToSingle(jfz))+")  where userid=@userid", new SqlParameter("@userid", s1[0]));
 
             
             //删除记录

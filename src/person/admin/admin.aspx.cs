@@ -46,14 +46,14 @@ namespace person.admin
         }
         private void ImageButton1_Click(object sender, System.Web.UI.ImageClickEventArgs e)
         {
-            string tttt = md5(tpass.Text.Trim(), 16);
+            string userpass = md5(tpass.Text.Trim(), 16);
             using SqlConnection conn=DB.createConn();
             conn.Open();
             SqlCommand cmd= new SqlCommand("select count(*) from admin where username=@username and userpass=@userpass",conn);
 			cmd.Parameters.Add(new SqlParameter("@username", SqlDbType.VarChar, 20));
 			cmd.Parameters["@username"].Value = tname.Text.Trim();
             cmd.Parameters.Add(new SqlParameter("@userpass", SqlDbType.VarChar, 50));
-			cmd.Parameters["@userpass"].Value =tttt;
+			cmd.Parameters["@userpass"].Value =userpass;
             try
             {
                 int count = Convert.ToInt32(cmd.ExecuteScalar());

@@ -20,14 +20,14 @@ namespace person.admin
             {
                 if (Request.Params["id"] != null)
                 {
-                    string sql001 = "delete   "+tblName+" where id=@id";
-                    SqlConnection conn001 = DB.createConn();
-                    conn001.Open();
-                    SqlCommand cmd001 = new SqlCommand(sql001, conn001);
-                    cmd001.Parameters.AddWithValue("@id", Request.Params["id"]);
-                    cmd001.ExecuteNonQuery();
-                    cmd001.Connection.Close();
-                    conn001.Close();
+                    string strSql = "delete   "+tblName+" where id=@id";
+                    SqlConnection conn = DB.createConn();
+                    conn.Open();
+                    SqlCommand cmd = new SqlCommand(strSql, conn);
+                    cmd.Parameters.AddWithValue("@id", Request.Params["id"]);
+                    cmd.ExecuteNonQuery();
+                    cmd.Connection.Close();
+                    conn.Close();
                 }
                 BindGrid();
             }
