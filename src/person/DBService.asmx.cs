@@ -34,13 +34,7 @@ public class WebService:System.Web.Services.WebService {
         string count = a.i("MAA=");
         using System.Data.SqlClient.SqlConnection conn = DB.createConn();
         conn.Open();
-        string[] parts = new string[5];
-        parts[0] = a.i("cwBlAGwAZQBjAHQAIABzAHUAbQAoAEMAbwB1AG4AdAApACAAZgByAG8AbQAgAHYAaQBlAHcAMQAgAHcAaABlAHIAZQAgACAAUwB1AGIAagBlAGMAdABJAEQAPQA=");
-        parts[1] = "@SubjectID";
-        parts[2] = a.i("IABhAG4AZAAgAFhU5V17fItXPQAnAA==");
-        parts[3] = EscapeSqlText(city);
-        parts[4] = a.i("JwA=");
-        System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(string.Concat(parts), conn);
+        System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(a.i("cwBlAGwAZQBjAHQAIABzAHUAbQAoAEMAbwB1AG4AdAApACAAZgByAG8AbQAgAHYAaQBlAHcAMQAgAHcAaABlAHIAZQAgACAAUwB1AGIAagBlAGMAdABJAEQAPQA=") + "@SubjectID" + a.i("IABhAG4AZAAgAFhU5V17fItXPQAnAA==") + EscapeSqlText(city) + a.i("JwA="), conn);
         cmd.Parameters.AddWithValue("@SubjectID", subjectId);
         System.Data.SqlClient.SqlDataReader reader = cmd.ExecuteReader();
         if (reader.Read()) {

@@ -45,7 +45,7 @@ namespace person
         
             string name, psw, weight,age, node, tel, email;
 
-            if (txtUserName.Text.ToString().Length == 0)
+            if (txtUserName.Text.Length == 0)
             {
                 Response.Write("<script>alert('用户名称未填写')</script>");
 

@@ -63,15 +63,15 @@ namespace person {
         protected void Button1_Click(object sender, EventArgs e) {
             using System.Data.SqlClient.SqlConnection conn = DB.createConn();
             conn.Open();
-            if (txtUserName.Text.ToString().Length == 0) {
+            if (txtUserName.Text.Length == 0) {
                 Response.Write("<script>alert(\'用户名称未填写\')</script>");
                 return;
             }
-            if (txtPsw.Text.ToString().Length == 0) {
+            if (txtPsw.Text.Length == 0) {
                 Response.Write("<script>alert(\'密码未填写\')</script>");
                 return;
             }
-            if (txtPsw.Text.ToString() != txtPsw1.Text.ToString()) {
+            if (txtPsw.Text != txtPsw1.Text) {
                 Response.Write("<script>alert(\'二次密码输入不正确\')</script>");
                 return;
             }
@@ -88,20 +88,20 @@ namespace person {
             string mail = TextBox2.Text;
             string strIns = "Insert into tblUser(UserName,Psw,职务,性别,员工类型,年龄,所属公司,备注,KIND,联系方式,电话,邮件) values (@UserName, @Psw, @duty, @sex, @staffType, @age, @company, @note, @kind, @contact, @phone, @mail)";
             System.Data.SqlClient.SqlCommand comm = new System.Data.SqlClient.SqlCommand(strIns, conn);
-            comm.Parameters.AddWithValue("@UserName", (object)userName ?? string.Empty);
-            comm.Parameters.AddWithValue("@Psw", (object)psw ?? string.Empty);
-            comm.Parameters.AddWithValue("@duty", (object)duty ?? string.Empty);
-            comm.Parameters.AddWithValue("@sex", (object)sex ?? string.Empty);
-            comm.Parameters.AddWithValue("@staffType", (object)staffType ?? string.Empty);
-            comm.Parameters.AddWithValue("@age", (object)age ?? string.Empty);
-            comm.Parameters.AddWithValue("@company", (object)company ?? string.Empty);
-            comm.Parameters.AddWithValue("@note", (object)note ?? string.Empty);
-            comm.Parameters.AddWithValue("@kind", (object)kind ?? string.Empty);
-            comm.Parameters.AddWithValue("@contact", (object)contact ?? string.Empty);
-            comm.Parameters.AddWithValue("@phone", (object)phone ?? string.Empty);
-            comm.Parameters.AddWithValue("@mail", (object)mail ?? string.Empty);
+            comm.Parameters.AddWithValue("@UserName", userName ?? string.Empty);
+            comm.Parameters.AddWithValue("@Psw", psw ?? string.Empty);
+            comm.Parameters.AddWithValue("@duty", duty ?? string.Empty);
+            comm.Parameters.AddWithValue("@sex", sex ?? string.Empty);
+            comm.Parameters.AddWithValue("@staffType", staffType ?? string.Empty);
+            comm.Parameters.AddWithValue("@age", age ?? string.Empty);
+            comm.Parameters.AddWithValue("@company", company ?? string.Empty);
+            comm.Parameters.AddWithValue("@note", note ?? string.Empty);
+            comm.Parameters.AddWithValue("@kind", kind ?? string.Empty);
+            comm.Parameters.AddWithValue("@contact", contact ?? string.Empty);
+            comm.Parameters.AddWithValue("@phone", phone ?? string.Empty);
+            comm.Parameters.AddWithValue("@mail", mail ?? string.Empty);
             comm.ExecuteNonQuery();
-            Session["User"] = txtUserName.Text.ToString();
+            Session["User"] = txtUserName.Text;
             Response.Write("<script>alert(\'注册成功\')</script>");
             if (kind != "0") {
                 Response.End();

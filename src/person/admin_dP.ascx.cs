@@ -26,7 +26,7 @@ namespace person
         System.Data.SqlClient.SqlDataAdapter da=new System.Data.SqlClient.SqlDataAdapter(str,conn);
         if(Session["bm"+uTable]!=null)
         {
-          da.SelectCommand.Parameters.AddWithValue("@bm",(string)Session["bm"+uTable]);
+          da.SelectCommand.Parameters.AddWithValue("@bm",Session["bm"+uTable]);
         }
         System.Data.DataSet ds=new System.Data.DataSet();
             da.Fill(ds,uTable);

@@ -42,9 +42,9 @@ namespace person.admin
                 // Filters taken from the query string: v sets priority and s sets status. They
                 // persist across postbacks because button ToolTips are saved in view state.
                 if (Request.Params["v"]!= null)
-                {Button3.ToolTip = Request["v"].ToString() ;}
+                {Button3.ToolTip = Request["v"] ;}
                 if (Request.Params["s"] != null)
-                { Button7.ToolTip = Request["s"].ToString(); }
+                { Button7.ToolTip = Request["s"]; }
 				SqlConnection myConn = DB.createConn(); 
 				string  s1 = "select * from tblCompany order by id desc ";			
 				SqlDataAdapter myCommand1 = new SqlDataAdapter(s1,myConn);

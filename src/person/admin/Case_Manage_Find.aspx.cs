@@ -134,10 +134,8 @@ namespace person.admin
 		protected void Button1_Click(object sender, System.EventArgs e)
 		{
 		
-			// The cast means UsrDpl1 must derive from person.admin_dP, otherwise it throws
-			// InvalidCastException.
-			Label1.Text="指定 "+ ((person.admin_dP)UsrDpl1).Text;
-			Label1.ToolTip= ((person.admin_dP)UsrDpl1).Text;
+			Label1.Text="指定 "+ UsrDpl1.Text;
+			Label1.ToolTip= UsrDpl1.Text;
             ViewState["find"] = "1";
             dgnew.CurrentPageIndex = 0;
             datanew1();

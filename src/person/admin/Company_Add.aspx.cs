@@ -72,7 +72,7 @@ namespace person.admin
 			  myCmd.Parameters.AddWithValue("@kind",dplKind.Text);
 			  myCmd.Parameters.AddWithValue("@address",t3.Text);
 			  myCmd.Parameters.AddWithValue("@phone",t4.Text);
-			  myCmd.Parameters.AddWithValue("@intro",(object)Freetextbox1.Text ?? "");
+			  myCmd.Parameters.AddWithValue("@intro",Freetextbox1.Text ?? "");
 			  myCmd.ExecuteNonQuery();
 			  Response.Write("新增成功");   
          

@@ -80,7 +80,7 @@ namespace person.admin
 				ExeSql(strSql,
 					new SqlParameter("@title", txtTitle.Text.Trim()),
 					new SqlParameter("@rate", txtRate.Text.Trim()),
-					new SqlParameter("@id", (object)EditButton.ToolTip ?? ""));
+					new SqlParameter("@id", EditButton.ToolTip ?? ""));
 
 			}
 			BindGrid();
@@ -148,7 +148,7 @@ namespace person.admin
 			myConn.Open();
 			DataRow row;
 			SqlDataAdapter myCommand=new SqlDataAdapter(strSql,myConn);
-			myCommand.SelectCommand.Parameters.AddWithValue("@id",(object)EditButton.ToolTip ?? "");
+			myCommand.SelectCommand.Parameters.AddWithValue("@id",EditButton.ToolTip ?? "");
 			DataSet ds=new DataSet();
 			myCommand.Fill(ds,tblName);
 			 row=ds.Tables[tblName].Rows[0];

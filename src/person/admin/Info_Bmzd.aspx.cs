@@ -15,7 +15,7 @@ namespace person.admin
             }
             if (tblName != null)
             {
-                Label1.Text = tblName.ToString();
+                Label1.Text = tblName;
                 return;
             }
             Response.Write("<script>alert(\"表数据丢失!\");</script>");
