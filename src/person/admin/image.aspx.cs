@@ -76,8 +76,8 @@ namespace person.admin
             {
                 for (int i = 1; i < VcodeNum + 1; i++)
                 {
-                    // max is 36, so indices fall in 0 to 35 and every symbol, z included, can appear.
-                    int t = NextIndex(rng, 36);
+                    // Indices fall in 0 to 35, so every symbol, z included, can appear.
+                    int t = NextIndex(rng, allCharArray.Length);
                     // Two equal characters in a row throw the whole code away and start over, so
                     // no code ever contains an adjacent repeat.
                     if (temp != -1 && temp == t)
