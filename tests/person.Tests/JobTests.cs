@@ -1,4 +1,4 @@
-// One test a job of shared/JOBS.md, then the rules and error paths that the jobs rest on.
+// One test a job of the site, then the rules and error paths that the jobs rest on.
 using Xunit;
 
 [Collection("site")]
@@ -23,7 +23,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job01_Register()
+    public void Register()
     {
         var b = new Browser();
         b.Get("Reg.aspx");
@@ -36,7 +36,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job01_RegisterMistakes()
+    public void RegisterMistakes()
     {
         var b = new Browser();
         foreach (var (user, psw, psw1, answer) in new[] { ("", "p", "p", "用户名称未填写"), (U("r"), "", "", "密码未填写"), (U("r"), "p", "q", "二次密码输入不正确") })
@@ -49,7 +49,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job02_UserLogIn()
+    public void UserLogIn()
     {
         string name = U("登陆");
         site.User(name, "工程师");
@@ -73,7 +73,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job03_EditAndApproveUser()
+    public void EditAndApproveUser()
     {
         string name = U("修改");
         site.User(name, "普通员工", approved: false);
@@ -104,7 +104,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job03_UserEditsHimselfFromTheOperatorMenu()
+    public void UserEditsHimselfFromTheOperatorMenu()
     {
         string name = U("话务");
         site.User(name, "话务员", points: "7");
@@ -116,7 +116,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job04_PointRedemption()
+    public void PointRedemption()
     {
         var admin = site.Admin();
         string small = U("小礼"), big = U("大礼");
@@ -150,7 +150,7 @@ public class JobTests
     long Stock(string id) => Count("select 库存数 from 服务 where id=@id", ("@id", id));
 
     [Fact]
-    public void Job05_PurchaseChangeReturn()
+    public void PurchaseChangeReturn()
     {
         string service = Service(U("打印"), 5, 10);
         string customer = site.User(U("买家"), "普通员工", company: "", points: "0");
@@ -181,7 +181,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job05_ChangeUpwardsTakesStockAndAddsPoints()
+    public void ChangeUpwardsTakesStockAndAddsPoints()
     {
         string service = Service(U("安装"), 2, 10);
         string customer = site.User(U("加购"), "普通员工");
@@ -197,7 +197,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job05_ChangeOfServiceMovesTheWholePurchase()
+    public void ChangeOfServiceMovesTheWholePurchase()
     {
         string first = Service(U("旧"), 5, 10), second = Service(U("新"), 2, 10);
         string customer = site.User(U("换"), "普通员工");
@@ -216,7 +216,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job05_StockCheck()
+    public void StockCheck()
     {
         string service = Service(U("缺货"), 5, 2);
         var admin = site.Admin();
@@ -240,7 +240,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job06_ServicesList()
+    public void ServicesList()
     {
         string keep = U("保留"), gone = U("删除");
         Service(keep, 1, 1);
@@ -257,7 +257,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job07_AdminLogInCaptchaLogOut()
+    public void AdminLogInCaptchaLogOut()
     {
         var b = new Browser();
         b.Get("Admin/image.aspx");
@@ -281,7 +281,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job08_FramesAndMenus()
+    public void FramesAndMenus()
     {
         var admin = site.Admin();
         admin.Get("Admin/manage.aspx");
@@ -304,7 +304,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job09_AdminAccounts()
+    public void AdminAccounts()
     {
         var b = site.Admin();
         string name = U("管");
@@ -319,7 +319,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job10_CompanyTypesAndCaseStates()
+    public void CompanyTypesAndCaseStates()
     {
         var b = site.Admin();
         string low = U("低"), high = U("高");
@@ -365,12 +365,12 @@ public class JobTests
         Assert.Contains("请输入完整资料!", b.Html);
     }
 
-    [Fact] public void Job11_StaffTypes() => AddEditDelete("Admin/Info_Bm.aspx", "员工类型", true);
-    [Fact] public void Job12_CaseCategories() => AddEditDelete("Admin/Info_xy.aspx", "Case类型", false);
-    [Fact] public void Job13_PointItems() => AddEditDelete("Admin/Info_jf.aspx", "职务", true);
+    [Fact] public void StaffTypes() => AddEditDelete("Admin/Info_Bm.aspx", "员工类型", true);
+    [Fact] public void CaseCategories() => AddEditDelete("Admin/Info_xy.aspx", "Case类型", false);
+    [Fact] public void PointItems() => AddEditDelete("Admin/Info_jf.aspx", "职务", true);
 
     [Fact]
-    public void Job14_Companies()
+    public void Companies()
     {
         string type = U("类"), name = U("公司");
         site.Dictionary("Admin/Info_Bmzd.aspx?tblName=企业类型", ("txtTitle", type), ("txtRate", "1"));
@@ -401,7 +401,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job15_CaseSubcategories()
+    public void CaseSubcategories()
     {
         string category = U("大类"), other = U("他类"), name = U("子类");
         site.Dictionary("Admin/Info_xy.aspx", ("txtTitle", category));
@@ -452,7 +452,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job16_OpenCase()
+    public void OpenACase()
     {
         string company = U("司");
         site.Dictionary("Admin/Company_Add.aspx", ("tbtitle", company), ("Freetextbox1", "-"));
@@ -475,7 +475,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job17_CaseListRolesFiltersAndDelete()
+    public void CaseListRolesFiltersAndDelete()
     {
         string company = U("司");
         site.Dictionary("Admin/Company_Add.aspx", ("tbtitle", company), ("Freetextbox1", "-"));
@@ -531,7 +531,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job17_PagesOfASearchStayInIt()
+    public void CaseListPagesOfASearchStayInIt()
     {
         string company = U("司"), elsewhere = U("司");
         site.Dictionary("Admin/Company_Add.aspx", ("tbtitle", company), ("Freetextbox1", "-"));
@@ -561,7 +561,7 @@ public class JobTests
     string Row(Browser b, string log) => ">" + site.Sql("select id from tblCase where CaseLog=@l", ("@l", log)) + "</td>";
 
     [Fact]
-    public void Job18_CaseSearch()
+    public void CaseSearch()
     {
         string state = U("状");
         site.Dictionary("Admin/Info_Bmzd.aspx?tblName=CaseState", ("txtTitle", state), ("txtRate", "1"));
@@ -590,7 +590,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job18_RememberedStatusFiltersOnlyItsOwnTable()
+    public void RememberedStatusFiltersOnlyItsOwnTable()
     {
         string state = U("记");
         site.Dictionary("Admin/Info_Bmzd.aspx?tblName=CaseState", ("txtTitle", state), ("txtRate", "1"));
@@ -605,7 +605,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job18_PagesOfASearchStayInIt()
+    public void CaseSearchPagesOfASearchStayInIt()
     {
         string state = U("页状"), single = U("独状");
         site.Dictionary("Admin/Info_Bmzd.aspx?tblName=CaseState", ("txtTitle", state), ("txtRate", "1"));
@@ -639,7 +639,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job19_ViewAndHandleCase()
+    public void ViewAndHandleCase()
     {
         string state = U("完");
         site.Dictionary("Admin/Info_Bmzd.aspx?tblName=CaseState", ("txtTitle", state), ("txtRate", "0"));
@@ -659,7 +659,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job20_UserList()
+    public void UserList()
     {
         string company = U("司");
         site.Dictionary("Admin/Company_Add.aspx", ("tbtitle", company), ("Freetextbox1", "-"));
@@ -681,7 +681,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job20_PagesOfASearchStayInIt()
+    public void UserListPagesOfASearchStayInIt()
     {
         string company = U("司");
         site.Dictionary("Admin/Company_Add.aspx", ("tbtitle", company), ("Freetextbox1", "-"));
@@ -701,7 +701,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job21_NewsDispatch()
+    public void NewsDispatch()
     {
         site.Sql("insert into news(kind,isState) values (1,0)");
         string purchase = site.Sql("select max(id) from news").ToString();
@@ -719,7 +719,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job22_WebServicePagesFillTheirLists()
+    public void WebServicePagesFillTheirLists()
     {
         string name = U("查");
         site.User(name, "普通员工");
@@ -738,7 +738,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job23_RejectDocument()
+    public void RejectDocument()
     {
         // A purchase and its news row share one id: add_tzs reads the purchase, UnApply fails the news row.
         string id = (Count("select max(id) from (select id from tblDeail union select id from news union select 0)") + 1).ToString();
@@ -757,7 +757,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job24_WebForm1()
+    public void WebForm1Redirects()
     {
         var b = new Browser();
         b.Get("WebForm1.aspx");
