@@ -8,7 +8,8 @@ public class JobTests
     public JobTests(Site site) { this.site = site; }
 
     static int counter;
-    static string U(string name) => name + Environment.ProcessId % 1000 + "x" + Interlocked.Increment(ref counter);
+    /// <summary>A name that no other test uses, and that no other name starts with: the searches match by part.</summary>
+    static string U(string name) => name + Environment.ProcessId % 1000 + "x" + Interlocked.Increment(ref counter) + "z";
 
     long Count(string sql, params (string, object)[] args) => Convert.ToInt64(site.Sql(sql, args));
 
@@ -519,6 +520,7 @@ public class JobTests
         Assert.Contains("权限不足", op.Html);
         Assert.Equal(3L, Count("select count(*) from tblCase where SubCategoryID=@s", ("@s", sub)));
         admin.Get("Admin/Case_Manage.aspx");
+        admin.Post("Button3", ("dplKind", company));
         Closes(() => admin.Raise(admin.Target(Row(admin, notMine))));
         Assert.Equal(0L, Count("select count(*) from tblCase where id=@id", ("@id", other)));
     }
@@ -608,14 +610,15 @@ public class JobTests
     public void CaseSearchPagesOfASearchStayInIt()
     {
         string state = U("页状"), single = U("独状");
-        site.Dictionary("Admin/Info_Bmzd.aspx?tblName=CaseState", ("txtTitle", state), ("txtRate", "1"));
-        site.Dictionary("Admin/Info_Bmzd.aspx?tblName=CaseState", ("txtTitle", single), ("txtRate", "1"));
         string customer = site.User(U("客"), "普通员工");
         string category = U("类"), sub = Subcategory(category, U("子"));
         var admin = site.Admin();
         string word = U("页");
         OpenCase(admin, customer, category, sub, U("外"));
         var found = Enumerable.Range(0, 12).Select(i => OpenCase(admin, customer, category, sub, word + "-" + i)).ToArray();
+        // Made after the cases: a new case takes the first state as its own.
+        site.Dictionary("Admin/Info_Bmzd.aspx?tblName=CaseState", ("txtTitle", state), ("txtRate", "1"));
+        site.Dictionary("Admin/Info_Bmzd.aspx?tblName=CaseState", ("txtTitle", single), ("txtRate", "1"));
         site.Sql("update tblCase set Status=@s where CaseLog like @w", ("@s", state), ("@w", word + "%"));
 
         var b = site.Admin();
