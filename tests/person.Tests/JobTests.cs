@@ -602,6 +602,7 @@ public class JobTests
         b.Get("Admin/Case_Manage_Find.aspx");
         Assert.Equal(new[] { state }, b.Options("UsrDpl1$dplBm"));
         string category = U("类"), sub = Subcategory(category, U("子"));
+        site.Dictionary("Admin/Info_xy.aspx", ("txtTitle", U("类")));
         b.Get("Admin/disp_gys.aspx?id=" + sub);
         Assert.True(b.Options("t1$dplBm").Length > 1);
     }
@@ -664,8 +665,9 @@ public class JobTests
     [Fact]
     public void UserList()
     {
-        string company = U("司");
+        string company = U("司"), elsewhere = U("司");
         site.Dictionary("Admin/Company_Add.aspx", ("tbtitle", company), ("Freetextbox1", "-"));
+        site.Dictionary("Admin/Company_Add.aspx", ("tbtitle", elsewhere), ("Freetextbox1", "-"));
         string name = U("员"), engineer = U("工");
         string id = site.User(name, "普通员工", company);
         site.User(engineer, "工程师", company);
@@ -677,7 +679,7 @@ public class JobTests
         Assert.DoesNotContain(engineer, b.Html);
         b.Post("Button1", ("TextBox1", name.Substring(1)), ("dplKind", company));
         Assert.Contains(name, b.Html);
-        b.Post("Button1", ("TextBox1", name.Substring(1)), ("dplKind", b.Options("dplKind").First(c => c != company)));
+        b.Post("Button1", ("TextBox1", name.Substring(1)), ("dplKind", elsewhere));
         Assert.DoesNotContain(name, b.Html);
         b.Post("Button3", ("by", "RadioButton2"), ("TextBox1", id));
         Assert.Contains(name, b.Html);
